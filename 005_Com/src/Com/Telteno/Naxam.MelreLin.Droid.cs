@@ -2,8 +2,8 @@ using System;
 using Android;
 using Android.Runtime;
 
-namespace Com.Telteno {
-	namespace Utils {
+namespace Com {
+	namespace MelreLin {
 
 		/// <java-name>
 		/// com/telteno/utils/BuildConfig

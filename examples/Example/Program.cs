@@ -1,0 +1,22 @@
+// Runs the bindings' jobs on the stand-ins, one subcommand a job, and prints what they returned.
+using System;
+using System.Linq;
+
+static class Program {
+	static int Main (string [] args)
+	{
+		if (args.Length == 0) {
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn)");
+			return 2;
+		}
+		var rest = args.Skip (1).ToArray ();
+		switch (args [0]) {
+		case "luhn":
+			Console.WriteLine (Com.MelreLin.Luhn.Check (rest.FirstOrDefault () ?? "") ? "true" : "false");
+			return 0;
+		default:
+			Console.Error.WriteLine ("unknown job: " + args [0]);
+			return 2;
+		}
+	}
+}
