@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Telteno.Core.Models {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.telteno.core.models']/class[@name='PaymentRequestResult']"
+	[global::Android.Runtime.Register ("com/telteno/core/models/PaymentRequestResult", DoNotGenerateAcw=true)]
+	public partial class PaymentRequestResult : global::Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/telteno/core/models/PaymentRequestResult", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PaymentRequestResult); }
+		}
+
+		protected PaymentRequestResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
