@@ -6,7 +6,7 @@ static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, setup)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -14,6 +14,20 @@ static class Program {
 		case "luhn":
 			Console.WriteLine (Com.MelreLin.Luhn.Check (rest.FirstOrDefault () ?? "") ? "true" : "false");
 			return 0;
+		case "setup": {
+			var response = new Com.Telteno.Core.Models.PaymentResponse (System.IO.File.ReadAllBytes (rest.FirstOrDefault () ?? "examples/setup.json"));
+			Console.WriteLine ("payment data: " + response.PaymentData);
+			foreach (var (title, methods) in new [] { ("methods", response.AvailablePaymentMethods), ("preferred", response.PreferredPaymentMethods) }) {
+				Console.WriteLine (title + ":");
+				foreach (var m in methods) {
+					Console.WriteLine ($"  {m.Name} [{m.GetType ()}]" + (m.SavedCard != null ? " card " + m.SavedCard.Number : ""));
+					foreach (var d in m.InputDetails)
+						Console.WriteLine ($"    {d.Key}: {d.GetType ().Name ()}" + (d.IsOptional ? " (optional)" : "")
+							+ string.Concat (d.Items.Select (i => $" {i.Id}={i.Name}")));
+				}
+			}
+			return 0;
+		}
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;

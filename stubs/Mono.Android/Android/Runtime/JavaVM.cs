@@ -446,7 +446,7 @@ namespace Android.Runtime {
 						Type [] ts;
 						try { ts = a.GetTypes (); } catch (ReflectionTypeLoadException e) { ts = e.Types.Where (t => t != null).ToArray (); }
 						foreach (var t in ts) {
-							if (t.IsInterface || t.IsAbstract || !typeof (IJavaObject).IsAssignableFrom (t) || t.Name.EndsWith ("Invoker"))
+							if (t.IsInterface || (t.IsAbstract && t.Assembly.GetType (t.FullName + "Invoker") == null) || !typeof (IJavaObject).IsAssignableFrom (t) || t.Name.EndsWith ("Invoker"))
 								continue;
 							var r = t.GetCustomAttribute<RegisterAttribute> (false);
 							if (r == null) continue;
