@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Text;
 using Com.Telteno.Core.Models;
+using Com.Telteno.Core.Models.Paymentdetails;
 using Xunit;
 
 public class CoreTests {
@@ -38,5 +39,44 @@ public class CoreTests {
 		Assert.Empty (r.PreferredPaymentMethods);
 		Assert.Null (r.Amount);
 		Assert.Throws<Java.Lang.Throwable> (() => Response ("not json"));
+	}
+}
+
+public class PaymentDetailsTests {
+	static InputDetail Detail (string json) => InputDetail.FromJson (new Org.Json.JSONObject (json));
+
+	[Fact]
+	public void FillsPaymentDetails ()
+	{
+		var issuer = Detail (@"{ ""key"": ""issuer"", ""type"": ""select"", ""items"": [ { ""id"": ""1121"", ""name"": ""Test bank"" } ] }");
+		var address = Detail (@"{ ""key"": ""billing"", ""type"": ""address"", ""configuration"": { ""country"": ""NL"" },
+			""inputDetails"": [ { ""key"": ""street"", ""type"": ""text"" }, { ""key"": ""box"", ""type"": ""text"", ""optional"": true } ] }");
+		Assert.Equal (InputDetail.Type.Select, issuer.GetType ());
+		Assert.Equal ("NL", address.Configuration ["country"]);
+		Assert.False (address.IsFilled);
+		Assert.True (address.InputDetails [0].Fill ("Main st 1"));
+		Assert.True (address.IsFilled);
+		var details = new[] { issuer, address };
+		Assert.True (InputDetailsUtil.ContainsKey (details, "billing"));
+		Assert.Null (InputDetailsUtil.GetInputDetail (details, "iban"));
+		Assert.True (new IdealPaymentDetails (details).FillIssuer (issuer.Items [0]));
+		Assert.Equal ("1121", issuer.Value);
+	}
+
+	[Fact]
+	public void AValueMustFitItsDetailsType ()
+	{
+		var issuer = Detail (@"{ ""key"": ""issuer"", ""type"": ""select"", ""items"": [ { ""id"": ""1121"" } ] }");
+		Assert.False (new IdealPaymentDetails (new[] { issuer }).FillIssuer ("9999"));
+		Assert.False (issuer.IsFilled);
+		var consent = Detail (@"{ ""key"": ""consent"", ""type"": ""boolean"" }");
+		Assert.False (consent.Fill ("yes"));
+		Assert.True (consent.Fill (true));
+		Assert.Equal ("true", consent.Value);
+		Assert.False (Detail (@"{ ""key"": ""name"", ""type"": ""text"" }").Fill (true));
+		var iban = Detail (@"{ ""key"": ""iban"", ""type"": ""iban"" }");
+		Assert.False (iban.Fill ("NL91ABNA0417164301"));
+		Assert.True (iban.Fill ("NL91 ABNA 0417 1643 00"));
+		Assert.False (Detail (@"{ ""key"": ""cvc"", ""type"": ""cvc"" }").Fill ("12a"));
 	}
 }
