@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
+using Com.Telteno.Core.Interfaces;
+using Com.Telteno.Core.Internals;
 using System.Text;
 using Com.Telteno.Core.Models;
 using Com.Telteno.Core.Models.Paymentdetails;
@@ -78,5 +81,41 @@ public class PaymentDetailsTests {
 		Assert.False (iban.Fill ("NL91ABNA0417164301"));
 		Assert.True (iban.Fill ("NL91 ABNA 0417 1643 00"));
 		Assert.False (Detail (@"{ ""key"": ""cvc"", ""type"": ""cvc"" }").Fill ("12a"));
+	}
+}
+
+public class StateMachineTests {
+	class Listener : Java.Lang.Object, IStateStateChangeListener {
+		public readonly List<string> Log = new List<string> ();
+		public void OnStateChanged (IState state) => Log.Add (((Java.Lang.Enum) state).Name ());
+		public void OnStateNotChanged (IState state) => Log.Add ("still " + ((Java.Lang.Enum) state).Name ());
+	}
+
+	[Fact]
+	public void DrivesAPaymentThroughItsStates ()
+	{
+		var listener = new Listener ();
+		var machine = new PaymentProcessorStateMachine (listener);
+		foreach (var t in new [] { PaymentTrigger.PaymentRequested, PaymentTrigger.PaymentDataProvided, PaymentTrigger.PaymentMethodsAvailable,
+				PaymentTrigger.PaymentDetailsRequired, PaymentTrigger.PaymentDetailsProvided })
+			machine.OnTrigger (t);
+		Assert.Same (PaymentRequestState.Processed, machine.OnTrigger (PaymentTrigger.PaymentResultReceived));
+		Assert.Equal (new [] { "WAITING_FOR_PAYMENT_DATA", "FETCHING_AND_FILTERING_PAYMENT_METHODS", "WAITING_FOR_PAYMENT_METHOD_SELECTION",
+				"WAITING_FOR_PAYMENT_METHOD_DETAILS", "PROCESSING_PAYMENT", "PROCESSED" }, listener.Log);
+	}
+
+	[Fact]
+	public void ATriggerThatDoesNotApplyLeavesTheState ()
+	{
+		var listener = new Listener ();
+		var machine = new PaymentProcessorStateMachine (listener);
+		Assert.Same (PaymentRequestState.Idle, machine.OnTrigger (PaymentTrigger.PaymentDetailsProvided));
+		machine.OnTrigger (PaymentTrigger.PaymentRequested);
+		machine.OnTrigger (PaymentTrigger.PaymentCancelled);
+		machine.OnTrigger (PaymentTrigger.PaymentRequested);
+		Assert.Equal (new [] { "still IDLE", "WAITING_FOR_PAYMENT_DATA", "CANCELLED", "still CANCELLED" }, listener.Log);
+		var aborted = new PaymentProcessorStateMachine (new Listener ());
+		aborted.OnTrigger (PaymentTrigger.PaymentRequested);
+		Assert.Same (PaymentRequestState.Aborted, aborted.OnTrigger (PaymentTrigger.ErrorOccurred));
 	}
 }
