@@ -43,6 +43,20 @@ public class CoreTests {
 		Assert.Null (r.Amount);
 		Assert.Throws<Java.Lang.Throwable> (() => Response ("not json"));
 	}
+
+	[Fact]
+	public void FindsModuleServicesAndDropsUnavailableWallets ()
+	{
+		Assert.Equal ("androidpay", PaymentModule.Androidpay.Name ());
+		Assert.NotNull (new PaymentMethodServiceFactory ().GetService (PaymentModule.Samsungpay));
+		Assert.NotNull (ModuleAvailabilityUtil.GetModulePaymentService (PaymentModule.Applepay));
+		var fields = new InputFieldsServiceFactory ().GetService (PaymentModule.Androidpay).InputFields;
+		Assert.Equal (InputDetail.Type.AndroidPayToken, fields ["additionalData.androidpay.token"]);
+		var methods = Response ().AvailablePaymentMethods;
+		Assert.Equal (PaymentModule.Androidpay, methods [2].PaymentModule);
+		var kept = ModuleAvailabilityUtil.FilterPaymentMethods (Android.App.Application.Context, methods).BlockingFirst ();
+		Assert.Equal (new [] { "card", "ideal" }, Android.Runtime.JavaList<PaymentMethod>.FromJniHandle (kept.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).Select (m => m.GetType ()));
+	}
 }
 
 public class PaymentDetailsTests {

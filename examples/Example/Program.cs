@@ -1,6 +1,7 @@
 // Runs the bindings' jobs on the stand-ins, one subcommand a job, and prints what they returned.
 using System;
 using System.Linq;
+using Com.Telteno.Core.Internals;
 
 static class Program {
 	static int Main (string [] args)
@@ -26,6 +27,9 @@ static class Program {
 							+ string.Concat (d.Items.Select (i => $" {i.Id}={i.Name}")));
 				}
 			}
+			var usable = ModuleAvailabilityUtil.FilterPaymentMethods (Android.App.Application.Context, response.AvailablePaymentMethods).BlockingFirst ();
+			Console.WriteLine ("usable on this device: " + string.Join (", ", Android.Runtime.JavaList<Com.Telteno.Core.Models.PaymentMethod>
+				.FromJniHandle (usable.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).Select (m => m.Name)));
 			return 0;
 		}
 		default:
