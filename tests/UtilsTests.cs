@@ -9,4 +9,23 @@ public class UtilsTests {
 		Assert.False (Luhn.Check ("4111111111111112"));
 		Assert.False (Luhn.Check (""));
 	}
+
+	[Fact]
+	public void IbanValidatesCountryLengthAndCheckDigits ()
+	{
+		Assert.True (Iban.Validate ("DE89 3704 0044 0532 0130 00"));
+		Assert.True (Iban.Validate ("GB82WEST12345698765432"));
+		Assert.False (Iban.Validate ("DE89 3704 0044 0532 0130 01"));
+		Assert.False (Iban.Validate ("XK05 1212 0123 4567 8906"));
+		Assert.False (Iban.Validate ("DE89 3704 0044 0532 0130"));
+		Assert.False (Iban.Validate (""));
+	}
+
+	[Fact]
+	public void IbanCountriesAreTheEnumConstants ()
+	{
+		Assert.Same (Iban.DEGermany, Iban.ValueOf ("DE_Germany"));
+		Assert.Equal (66, Iban.Values ().Length);
+		Assert.Equal ("SA_Saoudi_Arabia", Iban.SASaoudiArabia.Name ());
+	}
 }

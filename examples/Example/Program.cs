@@ -6,13 +6,16 @@ static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, iban)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
 		switch (args [0]) {
 		case "luhn":
 			Console.WriteLine (Com.MelreLin.Luhn.Check (rest.FirstOrDefault () ?? "") ? "true" : "false");
+			return 0;
+		case "iban":
+			Console.WriteLine (Com.MelreLin.Iban.Validate (string.Join (" ", rest)) ? "true" : "false");
 			return 0;
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
