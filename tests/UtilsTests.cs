@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Com.MelreLin;
 using Xunit;
 
@@ -27,5 +29,17 @@ public class UtilsTests {
 		Assert.Same (Iban.DEGermany, Iban.ValueOf ("DE_Germany"));
 		Assert.Equal (66, Iban.Values ().Length);
 		Assert.Equal ("SA_Saoudi_Arabia", Iban.SASaoudiArabia.Name ());
+	}
+
+	[Fact]
+	public void CardTypeDetectsAllowedBrandByPrefix ()
+	{
+		var allowed = new List<string> { "mc", "visa", "amex" };
+		Assert.Same (CardType.Visa, CardType.Detect ("4111111111111111", allowed));
+		Assert.Same (CardType.Amex, CardType.Detect ("378282246310005", allowed));
+		Assert.Same (CardType.Mc, CardType.Detect ("2221000000000009", allowed));
+		Assert.Same (CardType.Unknown, CardType.Detect ("4111111111111111", new List<string> { "mc", "amex" }));
+		Assert.Same (CardType.Visadankort, CardType.Detect ("4571000000000001", new List<string> { "visa", "visadankort" }));
+		Assert.Equal (new [] { 13, 16, 19 }, CardType.Visa.GetNumberOfDigits ().Select (n => n.IntValue ()));
 	}
 }

@@ -6,7 +6,7 @@ static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, iban)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, iban, cardtype)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -17,6 +17,13 @@ static class Program {
 		case "iban":
 			Console.WriteLine (Com.MelreLin.Iban.Validate (string.Join (" ", rest)) ? "true" : "false");
 			return 0;
+		case "cardtype": {
+			// With no brands named, every brand is allowed.
+			var allowed = rest.Length > 1 ? rest.Skip (1).ToList () : Com.MelreLin.CardType.Values ().Select (t => t.Name ()).ToList ();
+			var type = Com.MelreLin.CardType.Detect (rest.FirstOrDefault () ?? "", allowed);
+			Console.WriteLine (type.Name () + " " + string.Join (",", type.GetNumberOfDigits ().Select (n => n.IntValue ())));
+			return 0;
+		}
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;
