@@ -42,4 +42,22 @@ public class UtilsTests {
 		Assert.Same (CardType.Visadankort, CardType.Detect ("4571000000000001", new List<string> { "visa", "visadankort" }));
 		Assert.Equal (new [] { 13, 16, 19 }, CardType.Visa.GetNumberOfDigits ().Select (n => n.IntValue ()));
 	}
+
+	[Fact]
+	public void RedirectResolvesWhatOpensTheUri ()
+	{
+		var device = new android.content.Context ().getPackageManager ();
+		device.install ("com.example.shop", "shopapp");
+		device.install ("com.example.browser", "http", "https");
+		var context = Android.App.Application.Context;
+		var app = RedirectUtil.DetermineResolveResult (context, Android.Net.Uri.Parse ("shopapp://order/42"));
+		Assert.Same (RedirectUtil.ResolveType.Application, app.ResolveType);
+		Assert.Equal ("ResolveInfo{com.example.shop}", app.ResolveInfo.ToString ());
+		Assert.Same (RedirectUtil.ResolveType.DefaultBrowser, RedirectUtil.DetermineResolveResult (context, Android.Net.Uri.Parse ("https://example.com/pay")).ResolveType);
+		var unknown = RedirectUtil.DetermineResolveResult (context, Android.Net.Uri.Parse ("nothing:here"));
+		Assert.Same (RedirectUtil.ResolveType.Unknown, unknown.ResolveType);
+		Assert.Null (unknown.ResolveInfo);
+		device.install ("com.example.wallet", "shopapp");
+		Assert.Same (RedirectUtil.ResolveType.SystemComponent, RedirectUtil.DetermineResolveResult (context, Android.Net.Uri.Parse ("shopapp://order/42")).ResolveType);
+	}
 }

@@ -6,7 +6,7 @@ static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, iban, cardtype)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, iban, cardtype, redirect)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -22,6 +22,15 @@ static class Program {
 			var allowed = rest.Length > 1 ? rest.Skip (1).ToList () : Com.MelreLin.CardType.Values ().Select (t => t.Name ()).ToList ();
 			var type = Com.MelreLin.CardType.Detect (rest.FirstOrDefault () ?? "", allowed);
 			Console.WriteLine (type.Name () + " " + string.Join (",", type.GetNumberOfDigits ().Select (n => n.IntValue ())));
+			return 0;
+		}
+		case "redirect": {
+			// The stand-in device has one app for the scheme "shopapp" and one browser.
+			var device = new android.content.Context ().getPackageManager ();
+			device.install ("com.example.shop", "shopapp");
+			device.install ("com.example.browser", "http", "https");
+			var result = Com.MelreLin.RedirectUtil.DetermineResolveResult (Android.App.Application.Context, Android.Net.Uri.Parse (rest.FirstOrDefault () ?? ""));
+			Console.WriteLine (result.ResolveType.Name () + " " + (result.ResolveInfo?.ToString () ?? "(no app)"));
 			return 0;
 		}
 		default:
