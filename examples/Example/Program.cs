@@ -7,7 +7,7 @@ static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, setup)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: see README.md)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -30,6 +30,25 @@ static class Program {
 			var usable = ModuleAvailabilityUtil.FilterPaymentMethods (Android.App.Application.Context, response.AvailablePaymentMethods).BlockingFirst ();
 			Console.WriteLine ("usable on this device: " + string.Join (", ", Android.Runtime.JavaList<Com.Telteno.Core.Models.PaymentMethod>
 				.FromJniHandle (usable.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).Select (m => m.Name)));
+			return 0;
+		}
+		case "iban":
+			Console.WriteLine (Com.MelreLin.Iban.Validate (string.Join (" ", rest)) ? "true" : "false");
+			return 0;
+		case "cardtype": {
+			// With no brands named, every brand is allowed.
+			var allowed = rest.Length > 1 ? rest.Skip (1).ToList () : Com.MelreLin.CardType.Values ().Select (t => t.Name ()).ToList ();
+			var type = Com.MelreLin.CardType.Detect (rest.FirstOrDefault () ?? "", allowed);
+			Console.WriteLine (type.Name () + " " + string.Join (",", type.GetNumberOfDigits ().Select (n => n.IntValue ())));
+			return 0;
+		}
+		case "redirect": {
+			// The stand-in device has one app for the scheme "shopapp" and one browser.
+			var device = new android.content.Context ().getPackageManager ();
+			device.install ("com.example.shop", "shopapp");
+			device.install ("com.example.browser", "http", "https");
+			var result = Com.MelreLin.RedirectUtil.DetermineResolveResult (Android.App.Application.Context, Android.Net.Uri.Parse (rest.FirstOrDefault () ?? ""));
+			Console.WriteLine (result.ResolveType.Name () + " " + (result.ResolveInfo?.ToString () ?? "(no app)"));
 			return 0;
 		}
 		default:
