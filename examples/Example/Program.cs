@@ -6,7 +6,7 @@ static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, cardform)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, cardform, methodtype)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -16,6 +16,8 @@ static class Program {
 			return 0;
 		case "cardform":
 			return CardForm (rest);
+		case "methodtype":
+			return MethodType (rest);
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;
@@ -47,6 +49,18 @@ static class Program {
 		foreach (var (name, field) in new (string, Android.Widget.TextView) [] { ("number", form.CardEditText), ("expiry", form.ExpirationDateEditText), ("cvv", form.CvvEditText), ("postal", form.PostalCodeEditText) })
 			if (field.Error != null)
 				Console.WriteLine ($"error on {name}: {field.Error}");
+		return 0;
+	}
+
+	/// <summary>Resolves payment-method type names to the drop-in's types and maps them to the card form's card types.</summary>
+	static int MethodType (string [] names)
+	{
+		foreach (var name in names) {
+			var t = Com.Braintreepayments.Api.Dropin.Utils.PaymentMethodType.ForType (name);
+			Console.WriteLine ($"{name}: {t.Name ()} ({t.CanonicalName})  drawable 0x{t.Drawable:x8}  vaulted 0x{t.VaultedDrawable:x8}  name 0x{t.LocalizedName:x8}");
+		}
+		var cards = Com.Braintreepayments.Api.Dropin.Utils.PaymentMethodType.GetCardsTypes (new System.Collections.Generic.HashSet<string> (names));
+		Console.WriteLine ("card types: " + string.Join (", ", cards.Select (c => c.Name ())));
 		return 0;
 	}
 }
