@@ -8,6 +8,7 @@ static class Program {
 	{
 		if (args.Length == 0) {
 			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: see README.md)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn, cardform, methodtype)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -51,9 +52,53 @@ static class Program {
 			Console.WriteLine (result.ResolveType.Name () + " " + (result.ResolveInfo?.ToString () ?? "(no app)"));
 			return 0;
 		}
+		case "cardform":
+			return CardForm (rest);
+		case "methodtype":
+			return MethodType (rest);
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;
 		}
+	}
+
+	/// <summary>Types a card into a card form (number, MM/YY, CVV and, when given, a postal code) and prints what the form makes of it.</summary>
+	static int CardForm (string [] a)
+	{
+		if (a.Length < 3) {
+			Console.Error.WriteLine ("usage: cardform <number> <mm/yy> <cvv> [postal]");
+			return 2;
+		}
+		var activity = new Android.App.Activity ();
+		var form = new Com.Braintreepayments.Cardform.View.CardForm (activity)
+			.CardRequired (true).ExpirationRequired (true).CvvRequired (true).PostalCodeRequired (a.Length > 3);
+		form.Setup (activity);
+		string brand = "UNKNOWN";
+		form.CardTypeChanged += (s, e) => brand = e.P0.Name ();
+		form.CardEditText.Text = a [0];
+		form.ExpirationDateEditText.Text = a [1];
+		form.CvvEditText.Text = a [2];
+		if (a.Length > 3)
+			form.PostalCodeEditText.Text = a [3];
+		form.Validate ();
+		Console.WriteLine ($"valid: {(form.IsValid ? "true" : "false")}");
+		Console.WriteLine ($"brand: {brand}");
+		Console.WriteLine ($"number: {form.CardNumber}  expiry: {form.ExpirationMonth}/{form.ExpirationYear}  cvv: {form.Cvv}  postal: {form.PostalCode}");
+		foreach (var (name, field) in new (string, Android.Widget.TextView) [] { ("number", form.CardEditText), ("expiry", form.ExpirationDateEditText), ("cvv", form.CvvEditText), ("postal", form.PostalCodeEditText) })
+			if (field.Error != null)
+				Console.WriteLine ($"error on {name}: {field.Error}");
+		return 0;
+	}
+
+	/// <summary>Resolves payment-method type names to the drop-in's types and maps them to the card form's card types.</summary>
+	static int MethodType (string [] names)
+	{
+		foreach (var name in names) {
+			var t = Com.Braintreepayments.Api.Dropin.Utils.PaymentMethodType.ForType (name);
+			Console.WriteLine ($"{name}: {t.Name ()} ({t.CanonicalName})  drawable 0x{t.Drawable:x8}  vaulted 0x{t.VaultedDrawable:x8}  name 0x{t.LocalizedName:x8}");
+		}
+		var cards = Com.Braintreepayments.Api.Dropin.Utils.PaymentMethodType.GetCardsTypes (new System.Collections.Generic.HashSet<string> (names));
+		Console.WriteLine ("card types: " + string.Join (", ", cards.Select (c => c.Name ())));
+		return 0;
 	}
 }
