@@ -283,6 +283,7 @@ namespace Android.Runtime {
 		public static IntPtr NewArray (string [] array) => array == null ? IntPtr.Zero : H (array.Clone ());
 
 		public static void CopyArray (IntPtr src, byte [] dest) => Array.Copy ((Array) JavaVM.FromHandle (src), dest, dest.Length);
+		public static void CopyArray (byte [] src, IntPtr dest) => Array.Copy (src, (Array) JavaVM.FromHandle (dest), src.Length);
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
