@@ -11,6 +11,8 @@ namespace com.telteno.core.models.paymentdetails {
 
 		public PaymentDetails (IEnumerable inputDetails) { this.inputDetails = inputDetails.Cast<object> ().ToList (); }
 
+		public List<object> getInputDetails () => inputDetails;
+
 		/// <summary>Fills the detail of that key; false when there is none or the value does not fit it.</summary>
 		protected bool fill (string key, string value) => InputDetailsUtil.getInputDetail (inputDetails, key)?.fill (value) ?? false;
 	}
