@@ -1,7 +1,12 @@
 // Runs the bindings' jobs on the stand-ins, one subcommand a job, and prints what they returned.
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Com.Telteno.Core;
+using Com.Telteno.Core.Interfaces;
 using Com.Telteno.Core.Internals;
+using Com.Telteno.Core.Models;
+using Com.Telteno.Core.Models.Paymentdetails;
 
 static class Program {
 	static int Main (string [] args)
@@ -51,9 +56,73 @@ static class Program {
 			Console.WriteLine (result.ResolveType.Name () + " " + (result.ResolveInfo?.ToString () ?? "(no app)"));
 			return 0;
 		}
+		case "pay":
+			return Pay (rest);
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;
+		}
+	}
+
+	// Starts the checkout-server stand-in, writes its address into the setup as the initiation address and pays with the method.
+	static int Pay (string [] args)
+	{
+		if (args.Length < 2) {
+			Console.Error.WriteLine ("usage: pay <setup.json> <method> [--authorise] [detail=value…]");
+			return 2;
+		}
+		using var server = new Checkout.CheckoutServer ();
+		if (args.Contains ("--authorise"))
+			server.Authorise ();
+		var setup = System.Text.Json.Nodes.JsonNode.Parse (System.IO.File.ReadAllText (args [0]));
+		setup ["initiationUrl"] = server.InitiationUrl;
+		var shopper = new Shopper { Setup = setup.ToJsonString (), Method = args [1],
+			Details = args.Skip (2).Where (a => a.Contains ('=')).Select (a => a.Split ('=', 2)).ToDictionary (a => a [0], a => a [1]) };
+		new Com.Telteno.Core.PaymentRequest (Android.App.Application.Context, shopper, shopper).Start ();
+		return shopper.Processed ? 0 : 1;
+	}
+
+	// The shopper's app: prints each callback as it comes and answers it from the command line.
+	class Shopper : Java.Lang.Object, IPaymentRequestListener, IPaymentRequestDetailsListener {
+		public string Setup, Method;
+		public Dictionary<string, string> Details;
+		public bool Processed;
+
+		public void OnPaymentDataRequested (PaymentRequest request, string token, IPaymentDataCallback callback)
+		{
+			Console.WriteLine ("payment data requested, token " + token);
+			callback.CompletionWithPaymentData (System.Text.Encoding.UTF8.GetBytes (Setup));
+		}
+
+		public void OnPaymentMethodSelectionRequired (PaymentRequest request, IList<PaymentMethod> preferred, IList<PaymentMethod> available, IPaymentMethodCallback callback)
+		{
+			Console.WriteLine ("method selection required: " + string.Join (", ", available.Select (m => m.GetType ())) + "; taking " + Method);
+			callback.CompletionWithPaymentMethod (available.FirstOrDefault (m => m.GetType () == Method));
+		}
+
+		public void OnPaymentDetailsRequired (PaymentRequest request, ICollection<InputDetail> details, IPaymentDetailsCallback callback)
+		{
+			Console.WriteLine ("details required: " + string.Join (", ", details.Select (d => d.Key)));
+			foreach (var d in details)
+				if (Details.TryGetValue (d.Key, out var value))
+					Console.WriteLine ($"  {d.Key} = {value}: " + (d.Fill (value) ? "filled" : "does not fit"));
+			callback.CompletionWithPaymentDetails (new PaymentDetails (details));
+		}
+
+		public void OnRedirectRequired (PaymentRequest request, string url, IUriCallback callback)
+		{
+			// The shopper's browser opens the bank page, which sends it back to the app's return address.
+			Console.WriteLine ("redirect required: " + url);
+			using var browser = new System.Net.Http.HttpClient (new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false });
+			var back = browser.GetAsync (url).Result.Headers.Location.ToString ();
+			Console.WriteLine ("  back at " + back);
+			callback.CompletionWithUri (Android.Net.Uri.Parse (back));
+		}
+
+		public void OnPaymentResult (PaymentRequest request, PaymentRequestResult result)
+		{
+			Processed = result.IsProcessed;
+			Console.WriteLine (result.IsProcessed ? "result: " + result.Result : "not processed: " + result.Error.Message);
 		}
 	}
 }
