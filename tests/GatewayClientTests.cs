@@ -2,6 +2,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Com.Zaltavex;
 using Com.Zaltavex.Internal;
+using Gateway;
 using Java.Math;
 using Xunit;
 
@@ -91,5 +92,45 @@ public class GatewayClientTests {
 		Assert.Equal (new [] { "None", "Retry", "Void" }, RecoveryAction.Values ().Select (a => a.Name ()));
 		Assert.Same (RecoveryAction.Retry, RecoveryAction.ValueOf ("Retry"));
 		Assert.Throws<Java.Lang.Throwable> (() => RequestType.ValueOf ("Sale"));
+	}
+
+	[Fact]
+	public void ProcessRequestReadsTheGatewaysAnswer ()
+	{
+		using var gateway = new PaymentGateway { Approve = true };
+		var client = new Client ();
+		client.AddServerURL (gateway.Url, 5000);
+		var response = client.ProcessRequest (new Request { RequestType = RequestType.Auth, Amount = "9.99", PAN = "4111111111111111" });
+		Assert.Equal ("Approved", response.Result);
+		Assert.Same (RecoveryAction.None, response.RecoveryAction);
+		Assert.Equal ("Approved", client.Response.Result);
+	}
+
+	[Fact]
+	public void GatewayDeclinesByDefaultAndNothingIsSentForAnInvalidRequest ()
+	{
+		using var gateway = new PaymentGateway ();
+		var client = new Client ();
+		client.AddServerURL (new Java.Net.URL (gateway.Url), 5000);
+		Assert.Throws<Java.Lang.Throwable> (() => client.ProcessRequest (new Request { RequestType = RequestType.Refund }));
+		Assert.Equal (0, gateway.Received);
+		Assert.Equal ("Declined", client.ProcessRequest (new Request { RequestType = RequestType.Refund, Amount = "5.00" }).Result);
+		Assert.Equal ("Error", client.ProcessRequest ("<Request><Amount>1</Request>").Result);
+	}
+
+	[Fact]
+	public void ClientMovesOnFromAnUnreachableServerUrl ()
+	{
+		using var gateway = new PaymentGateway ();
+		var client = new Client ();
+		client.AddServerURL ("http://127.0.0.1:1/", 2000);
+		client.AddServerURL (new ServerURL (gateway.Url, 5000));
+		var request = new Request { RequestType = RequestType.Auth, Amount = "1.00" };
+		Assert.Equal ("Declined", client.ProcessRequest (request).Result);
+		Assert.Equal (new [] { "http://127.0.0.1:1/", gateway.Url }, client.ServerURLs.Select (u => u.URL.ToString ()));
+
+		var lone = new Client ();
+		lone.AddServerURL ("http://127.0.0.1:1/", 2000);
+		Assert.Contains ("127.0.0.1:1", Assert.Throws<Java.Lang.Throwable> (() => lone.ProcessRequest (request)).Message);
 	}
 }
