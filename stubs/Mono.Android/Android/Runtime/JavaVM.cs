@@ -399,7 +399,8 @@ namespace Android.Runtime {
 					}
 					if (reg == null || reg.Name != name || reg.Signature != sig || string.IsNullOrEmpty (reg.Connector))
 						continue;
-					var parts = reg.Connector.Split (new [] { ':' }, 2);
+					// A nested type is written Outer/Inner in connector strings, Outer+Inner in .NET.
+					var parts = reg.Connector.Replace ('/', '+').Split (new [] { ':' }, 2);
 					var holder = parts.Length == 2 ? (Type.GetType (parts [1], false) ?? t.Assembly.GetType (parts [1].Split (',') [0].Trim ())) : t;
 					found = holder?.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 					if (found != null)

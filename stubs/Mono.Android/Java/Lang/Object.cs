@@ -56,7 +56,8 @@ namespace Java.Lang {
 			var wrapper = JavaVM.BindingFor (java, type) ?? type;
 			if (wrapper.IsInterface) {
 				var reg = wrapper.GetCustomAttribute<RegisterAttribute> (false);
-				wrapper = wrapper.Assembly.GetType (reg.Connector) ?? Type.GetType (reg.Connector, true);
+				var invoker = reg.Connector.Replace ('/', '+');
+				wrapper = wrapper.Assembly.GetType (invoker) ?? Type.GetType (invoker, true);
 			} else if (wrapper.IsAbstract)
 				wrapper = wrapper.Assembly.GetType (wrapper.FullName + "Invoker", true);
 			var ctor = wrapper.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
