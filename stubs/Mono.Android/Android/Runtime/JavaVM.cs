@@ -399,7 +399,7 @@ namespace Android.Runtime {
 					}
 					if (reg == null || reg.Name != name || reg.Signature != sig || string.IsNullOrEmpty (reg.Connector))
 						continue;
-					// A nested type is written Outer/Inner in connector strings, Outer+Inner in .NET.
+					// A nested type is written Outer/Inner in connector strings, as the generator does.
 					var parts = reg.Connector.Replace ('/', '+').Split (new [] { ':' }, 2);
 					var holder = parts.Length == 2 ? (Type.GetType (parts [1], false) ?? t.Assembly.GetType (parts [1].Split (',') [0].Trim ())) : t;
 					found = holder?.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
