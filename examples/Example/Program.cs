@@ -1,12 +1,13 @@
 // Runs the bindings' jobs on the stand-ins, one subcommand a job, and prints what they returned.
 using System;
 using System.Linq;
+using Com.Telteno.Core.Internals;
 
 static class Program {
 	static int Main (string [] args)
 	{
 		if (args.Length == 0) {
-			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: luhn)");
+			Console.Error.WriteLine ("usage: Example <job> <arguments…>   (jobs: see README.md)");
 			return 2;
 		}
 		var rest = args.Skip (1).ToArray ();
@@ -14,6 +15,42 @@ static class Program {
 		case "luhn":
 			Console.WriteLine (Com.MelreLin.Luhn.Check (rest.FirstOrDefault () ?? "") ? "true" : "false");
 			return 0;
+		case "setup": {
+			var response = new Com.Telteno.Core.Models.PaymentResponse (System.IO.File.ReadAllBytes (rest.FirstOrDefault () ?? "examples/setup.json"));
+			Console.WriteLine ("payment data: " + response.PaymentData);
+			foreach (var (title, methods) in new [] { ("methods", response.AvailablePaymentMethods), ("preferred", response.PreferredPaymentMethods) }) {
+				Console.WriteLine (title + ":");
+				foreach (var m in methods) {
+					Console.WriteLine ($"  {m.Name} [{m.GetType ()}]" + (m.SavedCard != null ? " card " + m.SavedCard.Number : ""));
+					foreach (var d in m.InputDetails)
+						Console.WriteLine ($"    {d.Key}: {d.GetType ().Name ()}" + (d.IsOptional ? " (optional)" : "")
+							+ string.Concat (d.Items.Select (i => $" {i.Id}={i.Name}")));
+				}
+			}
+			var usable = ModuleAvailabilityUtil.FilterPaymentMethods (Android.App.Application.Context, response.AvailablePaymentMethods).BlockingFirst ();
+			Console.WriteLine ("usable on this device: " + string.Join (", ", Android.Runtime.JavaList<Com.Telteno.Core.Models.PaymentMethod>
+				.FromJniHandle (usable.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).Select (m => m.Name)));
+			return 0;
+		}
+		case "iban":
+			Console.WriteLine (Com.MelreLin.Iban.Validate (string.Join (" ", rest)) ? "true" : "false");
+			return 0;
+		case "cardtype": {
+			// With no brands named, every brand is allowed.
+			var allowed = rest.Length > 1 ? rest.Skip (1).ToList () : Com.MelreLin.CardType.Values ().Select (t => t.Name ()).ToList ();
+			var type = Com.MelreLin.CardType.Detect (rest.FirstOrDefault () ?? "", allowed);
+			Console.WriteLine (type.Name () + " " + string.Join (",", type.GetNumberOfDigits ().Select (n => n.IntValue ())));
+			return 0;
+		}
+		case "redirect": {
+			// The stand-in device has one app for the scheme "shopapp" and one browser.
+			var device = new android.content.Context ().getPackageManager ();
+			device.install ("com.example.shop", "shopapp");
+			device.install ("com.example.browser", "http", "https");
+			var result = Com.MelreLin.RedirectUtil.DetermineResolveResult (Android.App.Application.Context, Android.Net.Uri.Parse (rest.FirstOrDefault () ?? ""));
+			Console.WriteLine (result.ResolveType.Name () + " " + (result.ResolveInfo?.ToString () ?? "(no app)"));
+			return 0;
+		}
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;
