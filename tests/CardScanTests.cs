@@ -1,10 +1,14 @@
 using System.Collections.Generic;
 using Android.Graphics.Drawables;
+using Android.Runtime;
 using Com.Telteno.Cardscan;
+using Com.Telteno.Core.Models.Paymentdetails;
+using Com.Telteno.UI.Fragments;
 using Xunit;
+using Status = Com.Telteno.UI.Fragments.CreditCardFragmentBuilder.CvcFieldStatus;
 
 public class CardScanTests {
-	/// <summary>The camera: a scanner module that reports the card it was given, or an error.</summary>
+	/// <summary>The camera: a scanner module that reports the card put in front of it, or an error.</summary>
 	class Camera : PaymentCardScanner {
 		public PaymentCard Card;
 		public override string DisplayDescription => "Camera";
@@ -19,19 +23,81 @@ public class CardScanTests {
 		}
 	}
 
-	class Log : Java.Lang.Object, PaymentCardScanner.IListener {
-		public readonly List<string> Events = new List<string> ();
-		public void OnScanStarted (PaymentCardScanner p0) => Events.Add ("started");
-		public void OnScanCompleted (PaymentCardScanner p0, PaymentCard p1) => Events.Add ($"{p1.CardNumber} {p1.ExpiryMonth}/{p1.ExpiryYear}");
-		public void OnScanError (PaymentCardScanner p0, Java.Lang.Throwable p1) => Events.Add (p1.Message);
+	class Module : Java.Lang.Object, IPaymentCardScannerFactory {
+		public readonly Camera Camera = new Camera ();
+		public IList<PaymentCardScanner> GetPaymentCardScanners (Android.App.Activity p0) => new PaymentCardScanner [] { Camera };
+	}
+
+	class Info : Java.Lang.Object, CreditCardFragment.ICreditCardInfoListener {
+		public readonly List<CreditCardPaymentDetails> Received = new List<CreditCardPaymentDetails> ();
+		public void OnCreditCardInfoProvided (CreditCardPaymentDetails p0) => Received.Add (p0);
+	}
+
+	/// <summary>The fragment's form as the stand-in device shows it.</summary>
+	static com.telteno.ui.fragments.CreditCardFragment Screen (CreditCardFragment fragment) =>
+		(com.telteno.ui.fragments.CreditCardFragment) JavaVM.FromHandle (fragment.Handle);
+
+	static com.telteno.ui.fragments.CreditCardFragment Shown (Module module)
+	{
+		var screen = Screen (new CreditCardFragmentBuilder ().SetPaymentCardScannerFactories (new IPaymentCardScannerFactory [] { module }).Build ());
+		screen.onAttach ((android.app.Activity) JavaVM.FromHandle (new Android.App.Activity ().Handle));
+		return screen;
 	}
 
 	[Fact]
-	public void ScannerReportsToItsListener ()
+	public void ScannedCardFillsTheFragmentFields ()
 	{
-		var log = new Log ();
-		var camera = new Camera { Card = new PaymentCard ("4111111111111111", 12, 2030), Listener = log };
-		camera.StartScan ();
-		Assert.Equal (new [] { "started", "4111111111111111 12/2030" }, log.Events);
+		var module = new Module ();
+		module.Camera.Card = new PaymentCard ("4111111111111111", 3, 2031);
+		var screen = Shown (module);
+		Assert.Equal ("Camera", Assert.Single (screen.scanButtons).getText ());
+		screen.scanButtons [0].performClick ();
+		Assert.Equal ("4111111111111111", screen.cardNumberField.getText ());
+		Assert.Equal ("03/31", screen.expiryDateField.getText ());
+	}
+
+	[Fact]
+	public void ScanErrorLeavesTheFields ()
+	{
+		var screen = Shown (new Module ());
+		screen.cardNumberField.setText ("5555 5555 5555 4444");
+		screen.scanButtons [0].performClick ();
+		Assert.Equal ("5555 5555 5555 4444", screen.cardNumberField.getText ());
+		Assert.Equal ("", screen.expiryDateField.getText ());
+		Assert.Equal ("no card in view", screen.cardNumberField.getError ());
+	}
+
+	[Fact]
+	public void CvcStatusSwitchesTheField ()
+	{
+		var fragment = new CreditCardFragment ();
+		fragment.OnCVCFieldStatusChanged (Status.Hidden);
+		Assert.Equal (android.view.View.GONE, Screen (fragment).cvcField.getVisibility ());
+		fragment.OnCVCFieldStatusChanged (Status.ValueOf ("OPTIONAL"));
+		Assert.Equal (android.view.View.VISIBLE, Screen (fragment).cvcField.getVisibility ());
+		Assert.Equal (new [] { Status.Required, Status.Optional, Status.Hidden }, Status.Values ());
+	}
+
+	[Fact]
+	public void SubmitHandsTheFieldsToTheInfoListener ()
+	{
+		var info = new Info ();
+		var fragment = new CreditCardFragmentBuilder ().SetCreditCardInfoListener (info).Build ();
+		var screen = Screen (fragment);
+		fragment.OnScanCompleted (new Camera (), new PaymentCard ("4111111111111111", 12, 2030));
+		Assert.False (screen.submit ());
+		Assert.Equal ("Invalid CVC", screen.cvcField.getError ());
+		screen.cvcField.setText ("737");
+		Assert.True (screen.submit ());
+		var details = Assert.Single (info.Received);
+		Assert.Equal (("4111111111111111", 12, 2030, "737"), (details.CardNumber, details.ExpiryMonth, details.ExpiryYear, details.Cvc));
+
+		fragment.OnCVCFieldStatusChanged (Status.Hidden);
+		screen.cvcField.setText ("");
+		screen.cardNumberField.setText ("4111111111111112");
+		Assert.False (screen.submit ());
+		screen.cardNumberField.setText ("4111111111111111");
+		Assert.True (screen.submit ());
+		Assert.Null (info.Received [1].Cvc);
 	}
 }

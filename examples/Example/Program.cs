@@ -56,6 +56,28 @@ static class Program {
 			return CardForm (rest);
 		case "methodtype":
 			return MethodType (rest);
+		case "scan": {
+			// The stand-in camera reports the card it was given; the CVC is asked for when one is given.
+			var expiry = (rest.ElementAtOrDefault (1) ?? "").Split ('/');
+			var camera = new Camera { Card = new Com.Telteno.Cardscan.PaymentCard (rest.FirstOrDefault () ?? "", int.Parse (expiry [0]), 2000 + int.Parse (expiry.Last ())) };
+			var info = new CardInfo ();
+			var fragment = new Com.Telteno.UI.Fragments.CreditCardFragmentBuilder ()
+				.SetPaymentCardScannerFactories (new Com.Telteno.Cardscan.IPaymentCardScannerFactory [] { new ScannerModule { Camera = camera } })
+				.SetCreditCardInfoListener (info).Build ();
+			if (rest.Length < 3)
+				fragment.OnCVCFieldStatusChanged (Com.Telteno.UI.Fragments.CreditCardFragmentBuilder.CvcFieldStatus.Optional);
+			// The stand-in device shows the form, the shopper taps the scan button, types the CVC and pays.
+			var screen = (com.telteno.ui.fragments.CreditCardFragment) Android.Runtime.JavaVM.FromHandle (fragment.Handle);
+			screen.onAttach ((android.app.Activity) Android.Runtime.JavaVM.FromHandle (new Android.App.Activity ().Handle));
+			screen.scanButtons [0].performClick ();
+			screen.cvcField.setText (rest.ElementAtOrDefault (2) ?? "");
+			if (!screen.submit ()) {
+				Console.WriteLine ("form refused: " + string.Join ("; ", new android.widget.TextView [] { screen.cardNumberField, screen.expiryDateField, screen.cvcField }
+					.Select (f => f.getError ()).Where (e => e != null)));
+				return 1;
+			}
+			return 0;
+		}
 		default:
 			Console.Error.WriteLine ("unknown job: " + args [0]);
 			return 2;
@@ -101,4 +123,27 @@ static class Program {
 		Console.WriteLine ("card types: " + string.Join (", ", cards.Select (c => c.Name ())));
 		return 0;
 	}
+}
+
+/// <summary>The stand-in camera: a scanner module's scanner that reports the card it was given.</summary>
+class Camera : Com.Telteno.Cardscan.PaymentCardScanner {
+	public Com.Telteno.Cardscan.PaymentCard Card;
+	public override string DisplayDescription => "Camera";
+	public override Android.Graphics.Drawables.Drawable DisplayIcon => null;
+	public override void StartScan ()
+	{
+		Listener.OnScanStarted (this);
+		Listener.OnScanCompleted (this, Card);
+	}
+}
+
+class ScannerModule : Java.Lang.Object, Com.Telteno.Cardscan.IPaymentCardScannerFactory {
+	public Camera Camera;
+	public System.Collections.Generic.IList<Com.Telteno.Cardscan.PaymentCardScanner> GetPaymentCardScanners (Android.App.Activity p0) =>
+		new Com.Telteno.Cardscan.PaymentCardScanner [] { Camera };
+}
+
+class CardInfo : Java.Lang.Object, Com.Telteno.UI.Fragments.CreditCardFragment.ICreditCardInfoListener {
+	public void OnCreditCardInfoProvided (Com.Telteno.Core.Models.Paymentdetails.CreditCardPaymentDetails p0) =>
+		Console.WriteLine ($"card {p0.CardNumber} expires {p0.ExpiryMonth:00}/{p0.ExpiryYear} cvc {p0.Cvc ?? "(none)"}");
 }
