@@ -28,4 +28,22 @@ public class UITests {
 		validator.AddInputField (Field ());
 		Assert.Equal (new [] { true, false, true, false }, heard);
 	}
+
+	[Fact]
+	public void IconAddressFollowsTheDisplayDensity ()
+	{
+		var context = Android.App.Application.Context;
+		try {
+			android.content.Context.displayDensity = 1;
+			Assert.Equal ("https://cdn.example/logos/ideal.png", IconUtil.AddScaleFactorToIconUrl (context, "https://cdn.example/logos/ideal.png"));
+			android.content.Context.displayDensity = 2.625f;
+			Assert.Equal ("https://cdn.example/logos/ideal@3x.png?v=2", IconUtil.AddScaleFactorToIconUrl (context, "https://cdn.example/logos/ideal.png?v=2"));
+			Assert.Equal ("https://cdn.example/v1.0/logos/ideal@3x", IconUtil.AddScaleFactorToIconUrl (context, "https://cdn.example/v1.0/logos/ideal"));
+		} finally {
+			android.content.Context.displayDensity = 1;
+		}
+		var bitmap = Java.Lang.Object.GetObject<Android.Graphics.Bitmap> (JavaVM.ToHandle (new android.graphics.Bitmap (120, 80)), JniHandleOwnership.DoNotTransfer);
+		var icon = (android.graphics.drawable.Drawable) JavaVM.FromHandle (IconUtil.ResizeRoundCornersAndAddBorder (context, bitmap, 48).Handle);
+		Assert.Equal ((48, 48), (icon.getIntrinsicWidth (), icon.getIntrinsicHeight ()));
+	}
 }

@@ -84,6 +84,15 @@ static class Program {
 		}
 		case "pay":
 			return Pay (rest);
+		case "icon": {
+			// icon <url> <density>: the icon's address for a display of that density, and a 100x60 logo as a 48-pixel list icon
+			android.content.Context.displayDensity = float.Parse (rest [1], System.Globalization.CultureInfo.InvariantCulture);
+			Console.WriteLine (Com.Telteno.UI.Utils.IconUtil.AddScaleFactorToIconUrl (Android.App.Application.Context, rest [0]));
+			var logo = Java.Lang.Object.GetObject<Android.Graphics.Bitmap> (Android.Runtime.JavaVM.ToHandle (new android.graphics.Bitmap (100, 60)), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var icon = (android.graphics.drawable.Drawable) Android.Runtime.JavaVM.FromHandle (Com.Telteno.UI.Utils.IconUtil.ResizeRoundCornersAndAddBorder (Android.App.Application.Context, logo, 48).Handle);
+			Console.WriteLine ($"icon {icon.getIntrinsicWidth ()}x{icon.getIntrinsicHeight ()}");
+			return 0;
+		}
 		case "request": {
 			// request <type> <amount> [pan expiry]: the request's XML, or what validation refused
 			var request = new Com.Zaltavex.Request { RequestType = Com.Zaltavex.RequestType.ValueOf (rest [0]), Amount = rest [1] };
