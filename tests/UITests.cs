@@ -1,9 +1,66 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Text;
 using Android.Runtime;
+using Checkout;
+using Com.Telteno.Core;
+using Com.Telteno.Core.Interfaces;
+using Com.Telteno.Core.Models;
+using Com.Telteno.UI;
 using Com.Telteno.UI.Utils;
 using Xunit;
+using Screens = com.telteno.ui.DefaultPaymentRequestDetailsListener;
 
 public class UITests {
+	static readonly HttpClient browser = new HttpClient (new HttpClientHandler { AllowAutoRedirect = false });
+
+	// The shopper's app: it answers with the setup and hears the result; the default listener's screens ask the rest.
+	class App : Java.Lang.Object, IPaymentRequestListener {
+		public string Setup;
+		public PaymentRequestResult Result;
+		public void OnPaymentDataRequested (PaymentRequest request, string token, IPaymentDataCallback callback) => callback.CompletionWithPaymentData (Encoding.UTF8.GetBytes (Setup));
+		public void OnPaymentResult (PaymentRequest request, PaymentRequestResult result) => Result = result;
+	}
+
+	static App Pay (CheckoutServer server, IPaymentRequestDetailsListener listener)
+	{
+		var app = new App { Setup = @"{ ""paymentData"": ""pd-1"", ""initiationUrl"": """ + server.InitiationUrl + @""", ""paymentMethods"": [
+			{ ""type"": ""card"", ""inputDetails"": [ { ""key"": ""cardToken"", ""type"": ""cardToken"" } ] },
+			{ ""type"": ""ideal"", ""redirect"": true, ""inputDetails"": [ { ""key"": ""issuer"", ""type"": ""select"", ""items"": [ { ""id"": ""1121"" }, { ""id"": ""1154"" } ] } ] } ] }" };
+		new PaymentRequest (Android.App.Application.Context, app, listener).Start ();
+		return app;
+	}
+
+	/// <summary>The screen the stand-in device shows on top.</summary>
+	static T Top<T> () => (T) (object) android.content.Context.screens.Last ();
+
+	/// <summary>The shopper picks the method of that type on the method list.</summary>
+	static void Pick (string type)
+	{
+		var list = Top<Screens.PaymentMethodSelectionActivity> ();
+		list.onItemClick (list.paymentMethods.FindIndex (m => ((com.telteno.core.models.PaymentMethod) m).getType () == type));
+	}
+
+	[Fact]
+	public void DefaultListenerScreensTakeAPaymentThroughARedirect ()
+	{
+		using var server = new CheckoutServer ();
+		server.Authorise ();
+		var app = Pay (server, new DefaultPaymentRequestDetailsListener (Android.App.Application.Context));
+		Pick ("ideal");
+		var issuers = Top<Screens.PaymentDetailsActivity> ();
+		Assert.Equal (2, issuers.selectDetail.getItems ().Count);
+		issuers.onItemClick (0);
+		Top<Screens.RedirectActivity> ();
+		// The shopper pays at the bank page the browser shows, which sends the browser back to the app.
+		using (var page = browser.GetAsync (android.content.Context.browserUrl).Result)
+			android.content.Context.returnFromBrowser (page.Headers.Location.ToString ());
+		Assert.Equal ("authorised", app.Result.Result);
+		Assert.Empty (android.content.Context.screens);
+		Assert.Null (android.content.Context.browserUrl);
+	}
+
 	/// <summary>A field of a form on the stand-in device.</summary>
 	static Android.Views.View Field () =>
 		Java.Lang.Object.GetObject<Android.Views.View> (JavaVM.ToHandle (new android.widget.EditText (null)), JniHandleOwnership.DoNotTransfer);
