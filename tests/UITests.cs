@@ -61,6 +61,45 @@ public class UITests {
 		Assert.Null (android.content.Context.browserUrl);
 	}
 
+	[Fact]
+	public void CardDetailsComeFromTheCardFormAndBackingOutCancels ()
+	{
+		using var server = new CheckoutServer ();
+		var app = Pay (server, new DefaultPaymentRequestDetailsListener (Android.App.Application.Context));
+		Pick ("card");
+		var form = Top<Screens.PaymentDetailsActivity> ().creditCardFragment;
+		form.cardNumberField.setText ("4111 1111 1111 1111");
+		form.expiryDateField.setText ("12/39");
+		form.cvcField.setText ("73");
+		Assert.False (form.submit ());
+		form.cvcField.setText ("737");
+		Assert.True (form.submit ());
+		Assert.Equal ("refused", app.Result.Result);
+
+		app = Pay (server, new DefaultPaymentRequestDetailsListener (Android.App.Application.Context));
+		Pick ("ideal");
+		Top<Screens.PaymentDetailsActivity> ().onBackPressed ();
+		Assert.Equal ("payment cancelled", app.Result.Error.Message);
+		Assert.Empty (android.content.Context.screens);
+	}
+
+	// An app's own listener that takes the first method itself and leaves the details and the redirect to the default screens.
+	class FirstMethod : DefaultPaymentRequestDetailsListener {
+		public FirstMethod () : base (Android.App.Application.Context) { }
+		public override void OnPaymentMethodSelectionRequired (PaymentRequest request, IList<PaymentMethod> preferred, IList<PaymentMethod> available, IPaymentMethodCallback callback) =>
+			callback.CompletionWithPaymentMethod (available.Last ());
+	}
+
+	[Fact]
+	public void OverridesOfTheDefaultListenerAreCalled ()
+	{
+		using var server = new CheckoutServer ();
+		var app = Pay (server, new FirstMethod ());
+		Top<Screens.PaymentDetailsActivity> ().onItemClick (1);
+		Top<Screens.RedirectActivity> ().onBackPressed ();
+		Assert.Equal ("payment cancelled", app.Result.Error.Message);
+	}
+
 	/// <summary>A field of a form on the stand-in device.</summary>
 	static Android.Views.View Field () =>
 		Java.Lang.Object.GetObject<Android.Views.View> (JavaVM.ToHandle (new android.widget.EditText (null)), JniHandleOwnership.DoNotTransfer);
