@@ -83,9 +83,9 @@ public class UITests {
 		Assert.Empty (android.content.Context.screens);
 	}
 
-	// An app's own listener that takes the first method itself and leaves the details and the redirect to the default screens.
-	class FirstMethod : DefaultPaymentRequestDetailsListener {
-		public FirstMethod () : base (Android.App.Application.Context) { }
+	// An app's own listener that takes the last method (the bank) itself and leaves the details and the redirect to the default screens.
+	class BankMethod : DefaultPaymentRequestDetailsListener {
+		public BankMethod () : base (Android.App.Application.Context) { }
 		public override void OnPaymentMethodSelectionRequired (PaymentRequest request, IList<PaymentMethod> preferred, IList<PaymentMethod> available, IPaymentMethodCallback callback) =>
 			callback.CompletionWithPaymentMethod (available.Last ());
 	}
@@ -94,7 +94,7 @@ public class UITests {
 	public void OverridesOfTheDefaultListenerAreCalled ()
 	{
 		using var server = new CheckoutServer ();
-		var app = Pay (server, new FirstMethod ());
+		var app = Pay (server, new BankMethod ());
 		Top<Screens.PaymentDetailsActivity> ().onItemClick (1);
 		Top<Screens.RedirectActivity> ().onBackPressed ();
 		Assert.Equal ("payment cancelled", app.Result.Error.Message);
