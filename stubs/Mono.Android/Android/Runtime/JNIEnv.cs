@@ -46,13 +46,7 @@ namespace Android.Runtime {
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) { this = default; z = value; }
-		public JValue (sbyte value) { this = default; b = value; }
-		public JValue (char value) { this = default; c = value; }
-		public JValue (short value) { this = default; s = value; }
 		public JValue (int value) { this = default; i = value; }
-		public JValue (long value) { this = default; j = value; }
-		public JValue (float value) { this = default; f = value; }
-		public JValue (double value) { this = default; d = value; }
 		public JValue (IntPtr value) { this = default; l = value; }
 		public JValue (IJavaObject value) { this = default; l = value == null ? IntPtr.Zero : value.Handle; }
 
@@ -110,7 +104,6 @@ namespace Android.Runtime {
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => NewMember (kls, name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => NewMember (kls, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => NewMember (kls, name, signature);
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => NewMember (kls, name, signature);
 
 		static IntPtr NewMember (IntPtr kls, string name, string signature) =>
 			JavaVM.ToHandle (new JavaMember { Class = Class (kls), Name = name, Signature = signature });
@@ -134,8 +127,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JavaVM.ToHandle (StaticField (jclass, jfieldID));
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => Convert.ToInt32 (StaticField (jclass, jfieldID));
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => Convert.ToBoolean (StaticField (jclass, jfieldID));
 
 		// ---- calls ----
 
@@ -173,34 +164,22 @@ namespace Android.Runtime {
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Virtual (jobject, jmethod, Args (Sig (jmethod), parms));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Virtual (jobject, jmethod, new object [0]);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Virtual (jobject, jmethod, Args (Sig (jmethod), parms));
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (bool) Virtual (jobject, jmethod, Args (Sig (jmethod), parms));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (Virtual (jobject, jmethod, new object [0]));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Virtual (jobject, jmethod, Args (Sig (jmethod), parms)));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Convert.ToInt32 (Virtual (jobject, jmethod, Args (Sig (jmethod), parms)));
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt64 (Virtual (jobject, jmethod, new object [0]));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => H (Virtual (jobject, jmethod, new object [0]));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => H (Virtual (jobject, jmethod, Args (Sig (jmethod), parms)));
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => H (Virtual (jobject, jmethod, Args (Sig (jmethod), parms)));
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Nonvirtual (jobject, jclass, jmethod, new object [0]);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms));
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms));
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Nonvirtual (jobject, jclass, jmethod, new object [0]);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms));
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (bool) Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms));
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToInt32 (Nonvirtual (jobject, jclass, jmethod, new object [0]));
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms)));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => H (Nonvirtual (jobject, jclass, jmethod, new object [0]));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => H (Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms)));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => H (Nonvirtual (jobject, jclass, jmethod, Args (Sig (jmethod), parms)));
 
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => Static (jclass, jmethod, new object [0]);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Static (jclass, jmethod, Args (Sig (jmethod), parms));
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Static (jclass, jmethod, Args (Sig (jmethod), parms));
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => (bool) Static (jclass, jmethod, new object [0]);
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Static (jclass, jmethod, Args (Sig (jmethod), parms));
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (bool) Static (jclass, jmethod, Args (Sig (jmethod), parms));
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Static (jclass, jmethod, Args (Sig (jmethod), parms)));
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => H (Static (jclass, jmethod, new object [0]));
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => H (Static (jclass, jmethod, Args (Sig (jmethod), parms)));
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => H (Static (jclass, jmethod, Args (Sig (jmethod), parms)));
@@ -279,8 +258,6 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr NewArray (byte [] array) => array == null ? IntPtr.Zero : H (array.Clone ());
-		public static IntPtr NewArray (int [] array) => array == null ? IntPtr.Zero : H (array.Clone ());
-		public static IntPtr NewArray (string [] array) => array == null ? IntPtr.Zero : H (array.Clone ());
 
 		public static void CopyArray (IntPtr src, byte [] dest) => Array.Copy ((Array) JavaVM.FromHandle (src), dest, dest.Length);
 		public static void CopyArray (byte [] src, IntPtr dest) => Array.Copy (src, (Array) JavaVM.FromHandle (dest), src.Length);
@@ -306,10 +283,6 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (IList<T> items) => Collections.ToHandle (items);
 	}
 
-	public class JavaList {
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Collections.From<object> (handle);
-		public static IntPtr ToLocalJniHandle (IList items) => Collections.ToHandle (items);
-	}
 
 	public class JavaCollection<T> {
 		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => Collections.From<T> (handle);

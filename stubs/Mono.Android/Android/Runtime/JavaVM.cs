@@ -66,8 +66,6 @@ namespace Android.Runtime {
 			throw new ArgumentException ("Invalid JNI handle " + handle);
 		}
 
-		/// <summary>The Java object behind a managed value: its handle's object for a binding object, else the value itself.</summary>
-		public static object Unwrap (object value) => value is IJavaObject jo ? FromHandle (jo.Handle) : value;
 
 		internal static IntPtr NewPlaceholder () => ToHandle (new ManagedPlaceholder ());
 
@@ -338,7 +336,6 @@ namespace Android.Runtime {
 			return Call (target, Resolve (target.GetType (), name, sig, false), args);
 		}
 
-		public static object InvokeStatic (Type type, string name, string sig, params object [] args) => Call (null, Resolve (type, name, sig, true), args);
 
 		/// <summary>Creates a Java object of the class and constructor signature, the way Java's new does.</summary>
 		public static object New (Type type, string sig, params object [] args) => Call (null, Resolve (type, "<init>", sig, false), args);
