@@ -179,12 +179,10 @@ static class Program {
 	static int Pay (string [] args)
 	{
 		if (args.Length < 2) {
-			Console.Error.WriteLine ("usage: pay <setup.json> <method> [--authorise] [detail=value…]");
+			Console.Error.WriteLine ("usage: pay <setup.json> <method> [detail=value…]");
 			return 2;
 		}
 		using var server = new Checkout.CheckoutServer ();
-		if (args.Contains ("--authorise"))
-			server.Authorise ();
 		var setup = System.Text.Json.Nodes.JsonNode.Parse (System.IO.File.ReadAllText (args [0]));
 		setup ["initiationUrl"] = server.InitiationUrl;
 		var shopper = new Shopper { Setup = setup.ToJsonString (), Method = args [1],
