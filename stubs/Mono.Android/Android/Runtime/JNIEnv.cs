@@ -26,7 +26,6 @@ namespace Android.Runtime {
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property)]
@@ -77,7 +76,7 @@ namespace Android.Runtime {
 
 		static object [] Args (string sig, JValue* parms)
 		{
-			var ds = JavaVM.ParameterDescriptors (sig, out _);
+			var ds = JavaVM.ParameterDescriptors (sig);
 			var r = new object [ds.Count];
 			for (int i = 0; i < ds.Count; i++)
 				r [i] = parms [i].Read (ds [i]);

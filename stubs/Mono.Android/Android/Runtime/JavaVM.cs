@@ -103,9 +103,6 @@ namespace Android.Runtime {
 			if (t == typeof (string)) return "java/lang/String";
 			if (t == typeof (object)) return "java/lang/Object";
 			if (t == typeof (int)) return "java/lang/Integer";
-			if (t == typeof (bool)) return "java/lang/Boolean";
-			if (t == typeof (long)) return "java/lang/Long";
-			if (t == typeof (double)) return "java/lang/Double";
 			if (t == typeof (Exception)) return "java/lang/Throwable";
 			return (t.FullName ?? t.Name).Replace ('.', '/').Replace ('+', '$');
 		}
@@ -136,12 +133,9 @@ namespace Android.Runtime {
 				"java/lang/Object" => typeof (object),
 				"java/lang/String" or "java/lang/CharSequence" => typeof (string),
 				"java/lang/Integer" => typeof (int),
-				"java/lang/Boolean" => typeof (bool),
-				"java/lang/Long" => typeof (long),
-				"java/lang/Double" => typeof (double),
 				"java/util/List" or "java/util/ArrayList" or "java/util/Collection" => typeof (IList),
-				"java/util/Map" or "java/util/HashMap" => typeof (IDictionary),
-				"java/util/Set" or "java/util/HashSet" => typeof (HashSet<object>),
+				"java/util/Map" => typeof (IDictionary),
+				"java/util/Set" => typeof (HashSet<object>),
 				_ => null,
 			};
 			if (type == null) {
@@ -159,12 +153,7 @@ namespace Android.Runtime {
 			}
 		}
 
-		public static JavaClass ClassOf (object javaObject)
-		{
-			if (javaObject is IJavaObject)
-				return FindClass (JniName (javaObject.GetType ()));
-			return FindClass (JniName (javaObject is JavaClass ? typeof (Type) : javaObject.GetType ()));
-		}
+		public static JavaClass ClassOf (object javaObject) => FindClass (JniName (javaObject.GetType ()));
 
 		public static bool IsInstanceOf (object javaObject, JavaClass cls)
 		{
@@ -192,7 +181,7 @@ namespace Android.Runtime {
 
 		// ---- signatures ----
 
-		internal static List<string> ParameterDescriptors (string sig, out string ret)
+		internal static List<string> ParameterDescriptors (string sig)
 		{
 			var list = new List<string> ();
 			int i = sig.IndexOf ('(') + 1;
@@ -203,7 +192,6 @@ namespace Android.Runtime {
 				i++;
 				list.Add (sig.Substring (start, i - start));
 			}
-			ret = sig.Substring (i + 1);
 			return list;
 		}
 
@@ -240,8 +228,8 @@ namespace Android.Runtime {
 			}
 			if (expected == null || param == typeof (object))
 				return true;
-			if (expected == typeof (int) || expected == typeof (bool) || expected == typeof (long) || expected == typeof (double))
-				return param == typeof (object) || Nullable.GetUnderlyingType (param) == expected;
+			if (expected == typeof (int))
+				return Nullable.GetUnderlyingType (param) == expected;
 			return param.IsAssignableFrom (expected) || expected.IsAssignableFrom (param);
 		}
 
@@ -252,7 +240,7 @@ namespace Android.Runtime {
 				if (methods.TryGetValue (key, out var cached))
 					return cached;
 			}
-			var ps = ParameterDescriptors (sig, out _);
+			var ps = ParameterDescriptors (sig);
 			IEnumerable<MethodBase> candidates;
 			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
 			if (name == "<init>")

@@ -133,11 +133,8 @@ namespace Java.Lang {
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed class Integer : Object {
 		public Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public Integer (int value) : base (JavaVM.ToHandle (value), JniHandleOwnership.TransferLocalRef) { }
 
 		public int IntValue () => Convert.ToInt32 (JavaVM.FromHandle (Handle));
-
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw=true)]

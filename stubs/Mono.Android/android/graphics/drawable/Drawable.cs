@@ -12,7 +12,6 @@ namespace android.graphics.drawable {
 
 		public BitmapDrawable (Bitmap bitmap) { this.bitmap = bitmap; }
 
-		public Bitmap getBitmap () => bitmap;
 		public override int getIntrinsicWidth () => bitmap.getWidth ();
 		public override int getIntrinsicHeight () => bitmap.getHeight ();
 	}

@@ -15,7 +15,6 @@ namespace com.braintreepayments.cardform.view {
 			addTextChangedListener (this);
 		}
 
-		public CardType getCardType () => cardType;
 		public string getCardNumber () => getText ().Replace (" ", "");
 
 		public void setOnCardTypeChangedListener (object listener) => onCardTypeChangedListener = listener;
