@@ -10,9 +10,10 @@ using Xunit;
 public class CoreTests {
 	const string Setup = @"{ ""paymentData"": ""pd-1"", ""initiationUrl"": ""http://127.0.0.1:1/initiate"", ""amount"": { ""value"": 995, ""currency"": ""EUR"" },
 		""paymentMethods"": [
-			{ ""name"": ""Card"", ""type"": ""card"", ""configuration"": { ""cvcOptional"": ""true"" }, ""inputDetails"": [ { ""key"": ""cardToken"", ""type"": ""cardToken"" } ] },
+			{ ""name"": ""Card"", ""type"": ""card"", ""configuration"": { ""cvcOptional"": ""true"" }, ""requiredFieldsMap"": { ""shopperEmail"": ""email"" }, ""inputDetails"": [ { ""key"": ""cardToken"", ""type"": ""cardToken"" } ] },
 			{ ""name"": ""Bank"", ""type"": ""ideal"", ""redirect"": true, ""inputDetails"": [ { ""key"": ""issuer"", ""type"": ""select"", ""items"": [ { ""id"": ""1121"", ""name"": ""Test bank"" } ] } ] },
-			{ ""name"": ""Wallet"", ""type"": ""androidpay"" } ],
+			{ ""name"": ""Wallet"", ""type"": ""androidpay"" },
+			{ ""name"": ""Gift cards"", ""type"": ""giftcard"", ""memberPaymentMethods"": [ { ""name"": ""Shop"", ""type"": ""shopcard"" }, { ""name"": ""City"", ""type"": ""citycard"" } ] } ],
 		""preferredPaymentMethods"": [ { ""name"": ""Saved"", ""type"": ""card"", ""oneClick"": true, ""card"": { ""number"": ""1111"", ""holderName"": ""J. Smith"" } } ] }";
 
 	static PaymentResponse Response (string json = Setup) => new PaymentResponse (Encoding.UTF8.GetBytes (json));
@@ -25,8 +26,12 @@ public class CoreTests {
 		Assert.Equal ("http://127.0.0.1:1/initiate", r.InitiationURL);
 		Assert.NotNull (r.Amount);
 		var methods = r.AvailablePaymentMethods;
-		Assert.Equal (new [] { PaymentMethod.Type.Card, PaymentMethod.Type.Ideal, "androidpay" }, methods.Select (m => m.GetType ()));
+		Assert.Equal (new [] { PaymentMethod.Type.Card, PaymentMethod.Type.Ideal, "androidpay", "giftcard" }, methods.Select (m => m.GetType ()));
 		Assert.Equal ("true", methods [0].GetConfiguration ().CvcOptional);
+		Assert.Equal ("email", methods [0].RequiredFieldsMap ["shopperEmail"].ToString ());
+		Assert.Empty (methods [1].RequiredFieldsMap);
+		Assert.Equal (new [] { "shopcard", "citycard" }, methods [3].MemberPaymentMethods.Select (m => m.GetType ()));
+		Assert.Empty (methods [0].MemberPaymentMethods);
 		Assert.True (methods [1].IsRedirectMethod);
 		Assert.Equal ("issuer", methods [1].InputDetails.Single ().Key);
 		var saved = r.PreferredPaymentMethods.Single ();
@@ -55,7 +60,7 @@ public class CoreTests {
 		var methods = Response ().AvailablePaymentMethods;
 		Assert.Equal (PaymentModule.Androidpay, methods [2].PaymentModule);
 		var kept = ModuleAvailabilityUtil.FilterPaymentMethods (Android.App.Application.Context, methods).BlockingFirst ();
-		Assert.Equal (new [] { "card", "ideal" }, Android.Runtime.JavaList<PaymentMethod>.FromJniHandle (kept.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).Select (m => m.GetType ()));
+		Assert.Equal (new [] { "card", "ideal", "giftcard" }, Android.Runtime.JavaList<PaymentMethod>.FromJniHandle (kept.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer).Select (m => m.GetType ()));
 	}
 }
 

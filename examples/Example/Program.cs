@@ -30,6 +30,8 @@ static class Program {
 					foreach (var d in m.InputDetails)
 						Console.WriteLine ($"    {d.Key}: {d.GetType ().Name ()}" + (d.IsOptional ? " (optional)" : "")
 							+ string.Concat (d.Items.Select (i => $" {i.Id}={i.Name}")));
+					foreach (var member in m.MemberPaymentMethods)
+						Console.WriteLine ($"    member {member.Name} [{member.GetType ()}]");
 				}
 			}
 			var usable = ModuleAvailabilityUtil.FilterPaymentMethods (Android.App.Application.Context, response.AvailablePaymentMethods).BlockingFirst ();

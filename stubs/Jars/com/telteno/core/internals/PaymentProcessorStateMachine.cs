@@ -5,6 +5,7 @@ using Android.Runtime;
 namespace com.telteno.core.internals {
 
 	public class PaymentProcessorStateMachine {
+		public const string TAG = "PaymentProcessorStateMachine";
 		const string StateSig = "(Lcom/telteno/core/interfaces/State;)V";
 		readonly object listener;
 		PaymentRequestState state = PaymentRequestState.IDLE;

@@ -6,6 +6,7 @@ using T = com.telteno.core.internals.PaymentTrigger;
 namespace com.telteno.core.internals {
 
 	public class PaymentRequestState : java.lang.Enum {
+		public const string TAG = "PaymentRequestState";
 		public static readonly PaymentRequestState IDLE = new PaymentRequestState ("IDLE");
 		public static readonly PaymentRequestState WAITING_FOR_PAYMENT_DATA = new PaymentRequestState ("WAITING_FOR_PAYMENT_DATA");
 		public static readonly PaymentRequestState FETCHING_AND_FILTERING_PAYMENT_METHODS = new PaymentRequestState ("FETCHING_AND_FILTERING_PAYMENT_METHODS");

@@ -1,5 +1,6 @@
 // Replacement of the Java class com.telteno.core.models.PaymentMethod: one payment method of a setup
-// response, with its saved card, configuration and input details, read from its JSON object.
+// response, with its saved card, configuration, input details, member methods and required fields,
+// read from its JSON object.
 using System.Collections.Generic;
 using System.Linq;
 using org.json;
@@ -9,7 +10,8 @@ namespace com.telteno.core.models {
 
 	public class PaymentMethod {
 		readonly JSONObject json;
-		readonly List<object> inputDetails;
+		readonly List<object> inputDetails, memberPaymentMethods;
+		readonly Dictionary<string, object> requiredFieldsMap;
 		readonly Card savedCard;
 		readonly Configuration configuration;
 
@@ -21,6 +23,10 @@ namespace com.telteno.core.models {
 			savedCard = card == null ? null : new Card (card);
 			var config = json.optJSONObject ("configuration");
 			configuration = config == null ? null : new Configuration (config);
+			memberPaymentMethods = json.optObjects ("memberPaymentMethods").Select (m => (object) new PaymentMethod (m)).ToList ();
+			var fields = json.optJSONObject ("requiredFieldsMap");
+			requiredFieldsMap = fields == null ? new Dictionary<string, object> ()
+				: fields.Json.EnumerateObject ().ToDictionary (f => f.Name, f => (object) fields.optString (f.Name, null));
 		}
 
 		public string getName () => json.optString ("name", null);
@@ -32,6 +38,8 @@ namespace com.telteno.core.models {
 		public List<object> getInputDetails () => inputDetails;
 		public Card getSavedCard () => savedCard;
 		public Configuration getConfiguration () => configuration;
+		public List<object> getMemberPaymentMethods () => memberPaymentMethods;
+		public Dictionary<string, object> getRequiredFieldsMap () => requiredFieldsMap;
 
 		/// <summary>The module (wallet) that takes payments of this method's type, or null for a method the core handles itself.</summary>
 		public PaymentModule getPaymentModule () => PaymentModule.values ().FirstOrDefault (m => m.name () == getType ());
