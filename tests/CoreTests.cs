@@ -52,7 +52,7 @@ public class CoreTests {
 	[Fact]
 	public void FindsModuleServicesAndDropsUnavailableWallets ()
 	{
-		Assert.Equal ("androidpay", PaymentModule.Androidpay.Name ());
+		Assert.Equal (new [] { "ANDROIDPAY", "APPLEPAY", "SAMSUNGPAY" }, new [] { PaymentModule.Androidpay, PaymentModule.Applepay, PaymentModule.Samsungpay }.Select (m => m.Name ()));
 		Assert.NotNull (new PaymentMethodServiceFactory ().GetService (PaymentModule.Samsungpay));
 		Assert.NotNull (ModuleAvailabilityUtil.GetModulePaymentService (PaymentModule.Applepay));
 		var fields = new InputFieldsServiceFactory ().GetService (PaymentModule.Androidpay).InputFields;

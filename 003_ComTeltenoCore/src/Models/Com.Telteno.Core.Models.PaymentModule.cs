@@ -15,11 +15,11 @@ namespace Com.Telteno.Core.Models
 		static IntPtr androidpay_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telteno.core.models']/class[@name='PaymentModule']/field[@name='ANDROIDPAY']"
-		[global::Android.Runtime.Register ("androidpay")]
+		[global::Android.Runtime.Register ("ANDROIDPAY")]
 		public static PaymentModule Androidpay {
 			get {
 				if (androidpay_jfieldId == IntPtr.Zero)
-					androidpay_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "androidpay", "Lcom/telteno/core/models/PaymentModule;");
+					androidpay_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ANDROIDPAY", "Lcom/telteno/core/models/PaymentModule;");
 				return global::Java.Lang.Object.GetObject<Com.Telteno.Core.Models.PaymentModule> (JNIEnv.GetStaticObjectField (class_ref, androidpay_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -27,11 +27,11 @@ namespace Com.Telteno.Core.Models
 		static IntPtr applepay_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telteno.core.models']/class[@name='PaymentModule']/field[@name='APPLEPAY']"
-		[global::Android.Runtime.Register ("applepay")]
+		[global::Android.Runtime.Register ("APPLEPAY")]
 		public static PaymentModule Applepay {
 			get {
 				if (applepay_jfieldId == IntPtr.Zero)
-					applepay_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "applepay", "Lcom/telteno/core/models/PaymentModule;");
+					applepay_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "APPLEPAY", "Lcom/telteno/core/models/PaymentModule;");
 				return global::Java.Lang.Object.GetObject<Com.Telteno.Core.Models.PaymentModule> (JNIEnv.GetStaticObjectField (class_ref, applepay_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -39,11 +39,11 @@ namespace Com.Telteno.Core.Models
 		static IntPtr samsungpay_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.telteno.core.models']/class[@name='PaymentModule']/field[@name='SAMSUNGPAY']"
-		[global::Android.Runtime.Register ("samsungpay")]
+		[global::Android.Runtime.Register ("SAMSUNGPAY")]
 		public static PaymentModule Samsungpay {
 			get {
 				if (samsungpay_jfieldId == IntPtr.Zero)
-					samsungpay_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "samsungpay", "Lcom/telteno/core/models/PaymentModule;");
+					samsungpay_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "SAMSUNGPAY", "Lcom/telteno/core/models/PaymentModule;");
 				return global::Java.Lang.Object.GetObject<Com.Telteno.Core.Models.PaymentModule> (JNIEnv.GetStaticObjectField (class_ref, samsungpay_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}

@@ -42,7 +42,7 @@ namespace com.telteno.core.models {
 		public Dictionary<string, object> getRequiredFieldsMap () => requiredFieldsMap;
 
 		/// <summary>The module (wallet) that takes payments of this method's type, or null for a method the core handles itself.</summary>
-		public PaymentModule getPaymentModule () => PaymentModule.values ().FirstOrDefault (m => m.name () == getType ());
+		public PaymentModule getPaymentModule () => PaymentModule.values ().FirstOrDefault (m => m.name ().ToLowerInvariant () == getType ());
 
 		public class Card {
 			readonly JSONObject json;

@@ -1,11 +1,11 @@
-// Replacement of the Java enum com.telteno.core.models.PaymentModule: the wallet modules, named like
-// the payment method types they take, each with the classes of its payment and input-fields services.
+// Replacement of the Java enum com.telteno.core.models.PaymentModule: the wallet modules, named in upper
+// case after the payment method types they take, each with the classes of its payment and input-fields services.
 namespace com.telteno.core.models {
 
 	public class PaymentModule : java.lang.Enum {
-		public static readonly PaymentModule androidpay = new PaymentModule ("androidpay");
-		public static readonly PaymentModule applepay = new PaymentModule ("applepay");
-		public static readonly PaymentModule samsungpay = new PaymentModule ("samsungpay");
+		public static readonly PaymentModule ANDROIDPAY = new PaymentModule ("ANDROIDPAY");
+		public static readonly PaymentModule APPLEPAY = new PaymentModule ("APPLEPAY");
+		public static readonly PaymentModule SAMSUNGPAY = new PaymentModule ("SAMSUNGPAY");
 
 		PaymentModule (string name) : base (name) { }
 

@@ -14,7 +14,7 @@ namespace com.telteno.core.services {
 		public WalletInputFieldsService (PaymentModule module) { this.module = module; }
 
 		public Dictionary<string, object> getInputFields () => new Dictionary<string, object> {
-			["additionalData." + module.name () + ".token"] = InputDetail.Type.values ()
+			["additionalData." + module.name ().ToLowerInvariant () + ".token"] = InputDetail.Type.values ()
 				.First (t => string.Equals (t.getApiField (), module.name () + "Token", StringComparison.OrdinalIgnoreCase)),
 		};
 	}
