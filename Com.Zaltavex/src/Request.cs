@@ -4,9 +4,10 @@ using Android.Runtime;
 namespace Com.Zaltavex {
 
 	/// <summary>
-	/// The head of the partial class Request, whose members are spread over the other Request
-	/// pieces: the Register attribute, the class reference, the threshold members and the
-	/// constructors, and the cached method IDs and delegates that those pieces use.
+	/// The head of the partial class Request: the Register attribute, the class reference, the
+	/// threshold members and the constructors, and the cached method IDs and delegates that the
+	/// other Request files use. Those hold the members, each file named by the first and last
+	/// member in it, for example Request.Amount-CSC.cs.
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']"
 	[global::Android.Runtime.Register ("com/zaltavex/Request", DoNotGenerateAcw=true)]
@@ -351,7 +352,7 @@ namespace Com.Zaltavex {
 		static Delegate cb_validate;
 #pragma warning restore 0169
 
-		// Members that fell between the other pieces: the connectors of Amount and
+		// Members that the other files leave out: the connectors of Amount and
 		// RecurringRegularEndDate, the CSC and RecurringFinalDateFormat properties, and the
 		// setter callback of RecurringFinalDateFormat.
 #pragma warning disable 0169
