@@ -1,475 +1,451 @@
 using System;
-using System.Text;
 using Android.Runtime;
 
 namespace Com.Zaltavex {
+
+	/// <summary>
+	/// The head of the partial class Request: the Register attribute, the class reference, the
+	/// threshold members and the constructors, and the cached method IDs and delegates that the
+	/// other Request files use. Those hold the members, each file named by the first and last
+	/// member in it, for example Request.Amount-CSC.cs.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']"
+	[global::Android.Runtime.Register ("com/zaltavex/Request", DoNotGenerateAcw=true)]
 	public partial class Request : global::Java.Lang.Object {
 
-
-		public virtual unsafe string Amount {
-			 // The Register attribute ties this getter to the Java method name, its JNI signature
-			 // and the static connector that Java-side overrides use to reach managed code. All
-			 // three strings must stay in step with the Java class and with the handler method
-			 // names in this class, or registration fails at run time.
-			 [Android.Runtime.Register ("getAmount", "()Ljava/lang/String;", "GetGetAmountHandler")]
+		/// <summary>
+		/// Hides the base field and property, so every method-ID lookup in the Request pieces
+		/// resolves against com/zaltavex/Request and not against java/lang/Object.
+		/// </summary>
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
 			get {
-				// The method ID is resolved on first use and kept in a static field. Later calls
-				// on the exact bound type skip the JNI lookup.
-				if (id_getAmount == IntPtr.Zero)
-					id_getAmount = JNIEnv.GetMethodID (class_ref, "getAmount", "()Ljava/lang/String;");
-				// When the object is exactly the bound type, a virtual JNI call is fine. For a
-				// managed subclass, the call must be nonvirtual on ThresholdClass. A virtual call
-				// would dispatch to the Java override, which calls back into the managed override
-				// and loops. The nonvirtual path looks its method ID up on every call instead of
-				// caching it.
-				if (GetType () == ThresholdType)
-					return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getAmount), JniHandleOwnership.TransferLocalRef);
-				else
-					return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAmount", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.FindClass ("com/zaltavex/Request", ref java_class_handle);
 			}
+		}
 
-			 [Android.Runtime.Register ("setAmount", "(Ljava/lang/String;)V", "GetSetAmount_Ljava_lang_String_Handler")]
-			set {
-				if (id_setAmount_Ljava_lang_String_ == IntPtr.Zero)
-					id_setAmount_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAmount", "(Ljava/lang/String;)V");
-				// The setter creates a Java string as a JNI local reference. Local references come
-				// from a limited per-thread table, so each one must be released once the call is
-				// done.
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setAmount_Ljava_lang_String_, new JValue (native_value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAmount", "(Ljava/lang/String;)V"), new JValue (native_value));
-				} finally {
-					// The release sits in finally so the local reference is freed even when the
-					// Java setter throws. Without it, repeated failing sets would exhaust the
-					// local reference table.
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
 		}
 
 		/// <summary>
-		/// The delegate is created once and kept in a static field. The native function pointer
-		/// handed to Java must stay valid for as long as the registration exists, so this field
-		/// must not be cleared. JNINativeWrapper.CreateDelegate wraps the callback so managed
-		/// exceptions are marshalled back across the JNI boundary rather than crashing the process.
+		/// Must stay typeof (Request): every accessor compares GetType () against it to choose
+		/// between the virtual call and the nonvirtual one that a managed subclass needs.
 		/// </summary>
-		private static Delegate GetGetAmountOtherHandler ()
-		{
-			if (cb_getAmountOther == null)
-				cb_getAmountOther = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAmountOther);
-			return cb_getAmountOther;
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Request); }
 		}
 
-		/// <summary>
-		/// Java calls this when a Java-side override of getAmountOther dispatches to managed code.
-		/// It runs on the calling Java thread with that thread's JNIEnv.
-		/// </summary>
-		static IntPtr n_GetAmountOther (IntPtr jnienv, IntPtr native__this)
-		{
-			// DoNotTransfer is used because the this-reference belongs to the Java caller. Taking
-			// ownership would delete a reference the JVM still uses.
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The new local reference is returned to Java, and the JVM owns it from here. It must
-			// not be deleted on the managed side.
-			return JNIEnv.NewString (__this.AmountOther);
-		}
+		protected Request (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		private static Delegate GetSetAmountOther_Ljava_lang_String_Handler ()
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']/constructor[count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe Request () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (cb_setAmountOther_Ljava_lang_String_ == null)
-				cb_setAmountOther_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAmountOther_Ljava_lang_String_);
-			return cb_setAmountOther_Ljava_lang_String_;
-		}
+			if (Handle != IntPtr.Zero)
+				return;
 
-		static void n_SetAmountOther_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_amountOther)
-		{
-			// The wrapper for the Java object is looked up or created without taking ownership of
-			// the handle Java passed in.
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The incoming string reference belongs to the Java frame, so it is only read here,
-			// not deleted.
-			string amountOther = JNIEnv.GetString (native_amountOther, JniHandleOwnership.DoNotTransfer);
-			__this.AmountOther = amountOther;
-		}
-		public virtual unsafe string AmountOther {
-			 [Android.Runtime.Register ("getAmountOther", "()Ljava/lang/String;", "GetGetAmountOtherHandler")]
-			get {
-				if (id_getAmountOther == IntPtr.Zero)
-					id_getAmountOther = JNIEnv.GetMethodID (class_ref, "getAmountOther", "()Ljava/lang/String;");
-				if (GetType () == ThresholdType)
-					return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getAmountOther), JniHandleOwnership.TransferLocalRef);
-				else
-					return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAmountOther", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			// A managed subclass is created from its own type, so that Java calls to the
+			// members it overrides reach the managed overrides.
+			if (GetType () != typeof (Request)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
 			}
 
-			 [Android.Runtime.Register ("setAmountOther", "(Ljava/lang/String;)V", "GetSetAmountOther_Ljava_lang_String_Handler")]
-			set {
-				if (id_setAmountOther_Ljava_lang_String_ == IntPtr.Zero)
-					id_setAmountOther_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAmountOther", "(Ljava/lang/String;)V");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setAmountOther_Ljava_lang_String_, new JValue (native_value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAmountOther", "(Ljava/lang/String;)V"), new JValue (native_value));
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 
-		private static Delegate GetGetAmountOtherTransactionFeeHandler ()
+		// Method IDs, resolved on first use and cached, in the order of their Java names.
+		static IntPtr id_addCardHolderEmailAddress_Lcom_zaltavex_EmailAddress_;
+		static IntPtr id_addCardHolderPhoneNumber_Lcom_zaltavex_PhoneNumber_;
+		static IntPtr id_addDeliveryEmailAddress_Lcom_zaltavex_EmailAddress_;
+		static IntPtr id_addDeliveryPhoneNumber_Lcom_zaltavex_PhoneNumber_;
+		static IntPtr id_addExtendedProperty_Lcom_zaltavex_ExtendedProperty_;
+		static IntPtr id_addICCTag_Lcom_zaltavex_ICCTag_;
+		static IntPtr id_addInvoiceEmailAddress_Lcom_zaltavex_EmailAddress_;
+		static IntPtr id_addInvoicePhoneNumber_Lcom_zaltavex_PhoneNumber_;
+		static IntPtr id_addProduct_Lcom_zaltavex_Product_;
+		static IntPtr id_generateRequestXml_Lcom_zaltavex_internal_XMLWriter_;
+		static IntPtr id_getAmount;
+		static IntPtr id_getAmountOther;
+		static IntPtr id_getAmountOtherTransactionFee;
+		static IntPtr id_getAmountTip;
+		static IntPtr id_getAmountType;
+		static IntPtr id_getAmountUnit;
+		static IntPtr id_getAuthCode;
+		static IntPtr id_getAutoConfirm;
+		static IntPtr id_getBatchReference;
+		static IntPtr id_getContactless;
+		static IntPtr id_getCSC;
+		static IntPtr id_getCurrencyCode;
+		static IntPtr id_getDCC;
+		static IntPtr id_getDeliveryAddress;
+		static IntPtr id_getDeliveryEmailAddresses;
+		static IntPtr id_getDeliveryName;
+		static IntPtr id_getDeliveryPhoneNumbers;
+		static IntPtr id_getExpiryDate;
+		static IntPtr id_getExpiryDateFormat;
+		static IntPtr id_getExtendedProperties;
+		static IntPtr id_getICCFallback;
+		static IntPtr id_getICCManagementFunction;
+		static IntPtr id_getICCTags;
+		static IntPtr id_getICCType;
+		static IntPtr id_getInvoiceAddress;
+		static IntPtr id_getInvoiceEmailAddresses;
+		static IntPtr id_getInvoiceName;
+		static IntPtr id_getInvoicePhoneNumbers;
+		static IntPtr id_getIssueNumber;
+		static IntPtr id_getMachineReference;
+		static IntPtr id_getManualType;
+		static IntPtr id_getOfflineDateTime;
+		static IntPtr id_getOfflineDateTimeFormat;
+		static IntPtr id_getOriginatingIPAddress;
+		static IntPtr id_getPAN;
+		static IntPtr id_getPointOfInteraction;
+		static IntPtr id_getProducts;
+		static IntPtr id_getRecurringActionDate;
+		static IntPtr id_getRecurringActionDateFormat;
+		static IntPtr id_getRecurringFinalAmount;
+		static IntPtr id_getRecurringFinalAmountUnit;
+		static IntPtr id_getRecurringFinalDate;
+		static IntPtr id_getRecurringFinalDateFormat;
+		static IntPtr id_getRecurringRegularEndDate;
+		static IntPtr id_getRecurringRegularEndDateFormat;
+		static IntPtr id_getRecurringRegularFrequency;
+		static IntPtr id_getRecurringRegularFrequencyRounding;
+		static IntPtr id_getRecurringRegularMaximumPayments;
+		static IntPtr id_getRecurringRegularStartDate;
+		static IntPtr id_getRecurringRegularStartDateFormat;
+		static IntPtr id_getRequestType;
+		static IntPtr id_getSoftwareName;
+		static IntPtr id_getSoftwareVersion;
+		static IntPtr id_getStartDate;
+		static IntPtr id_getStartDateFormat;
+		static IntPtr id_getSubType;
+		static IntPtr id_getTerminalID;
+		static IntPtr id_getThreeDSecureCardHolderEnrolled;
+		static IntPtr id_getThreeDSecureECI;
+		static IntPtr id_getThreeDSecureIAV;
+		static IntPtr id_getThreeDSecureIAVAlgorithm;
+		static IntPtr id_getThreeDSecureIAVFormat;
+		static IntPtr id_getThreeDSecureTransactionStatus;
+		static IntPtr id_getThreeDSecureXID;
+		static IntPtr id_getThreeDSecureXIDFormat;
+		static IntPtr id_getTrack1;
+		static IntPtr id_getTrack2;
+		static IntPtr id_getTrack3;
+		static IntPtr id_getTransactionKey;
+		static IntPtr id_getUserReference;
+		static IntPtr id_getVoiceReferralResult;
+		static IntPtr id_getVoidReason;
+		static IntPtr id_getZipCode;
+		static IntPtr id_setAmount_Ljava_lang_String_;
+		static IntPtr id_setAmountOther_Ljava_lang_String_;
+		static IntPtr id_setamountOtherTransactionFee_Ljava_lang_String_;
+		static IntPtr id_setAmountTip_Ljava_lang_String_;
+		static IntPtr id_setAmountType_Lcom_zaltavex_AmountType_;
+		static IntPtr id_setAmountUnit_Lcom_zaltavex_AmountUnit_;
+		static IntPtr id_setAuthCode_Ljava_lang_String_;
+		static IntPtr id_setAutoConfirm_Z;
+		static IntPtr id_setBatchReference_Ljava_lang_String_;
+		static IntPtr id_setConfirmAllowMultiple_Z;
+		static IntPtr id_setContactless_Z;
+		static IntPtr id_setCSC_Ljava_lang_String_;
+		static IntPtr id_setCurrencyCode_Ljava_lang_String_;
+		static IntPtr id_setDCC_Lcom_zaltavex_DCC_;
+		static IntPtr id_setDeliveryAddress_Lcom_zaltavex_Address_;
+		static IntPtr id_setDeliveryEmailAddresses_Ljava_util_List_;
+		static IntPtr id_setDeliveryName_Lcom_zaltavex_Name_;
+		static IntPtr id_setDeliveryPhoneNumbers_Ljava_util_List_;
+		static IntPtr id_setExpiryDate_Ljava_lang_String_;
+		static IntPtr id_setExpiryDateFormat_Ljava_lang_String_;
+		static IntPtr id_setExtendedProperties_Ljava_util_List_;
+		static IntPtr id_setICCFallback_Z;
+		static IntPtr id_setICCManagementFunction_Ljava_lang_String_;
+		static IntPtr id_setICCTags_Ljava_util_List_;
+		static IntPtr id_setICCType_Ljava_lang_String_;
+		static IntPtr id_setInvoiceAddress_Lcom_zaltavex_Address_;
+		static IntPtr id_setInvoiceEmailAddresses_Ljava_util_List_;
+		static IntPtr id_setInvoiceName_Lcom_zaltavex_Name_;
+		static IntPtr id_setInvoicePhoneNumbers_Ljava_util_List_;
+		static IntPtr id_setIssueNumber_Ljava_lang_String_;
+		static IntPtr id_setMachineReference_Ljava_lang_String_;
+		static IntPtr id_setManualType_Ljava_lang_String_;
+		static IntPtr id_setOfflineDateTime_Ljava_lang_String_;
+		static IntPtr id_setOfflineDateTimeFormat_Ljava_lang_String_;
+		static IntPtr id_setOriginatingIPAddress_Ljava_lang_String_;
+		static IntPtr id_setPAN_Ljava_lang_String_;
+		static IntPtr id_setPointOfInteraction_Lcom_zaltavex_PointOfInteraction_;
+		static IntPtr id_setProducts_Ljava_util_List_;
+		static IntPtr id_setRecurringActionDate_Ljava_lang_String_;
+		static IntPtr id_setRecurringActionDateFormat_Ljava_lang_String_;
+		static IntPtr id_setRecurringFinalAmount_Ljava_lang_String_;
+		static IntPtr id_setRecurringFinalAmountUnit_Lcom_zaltavex_AmountUnit_;
+		static IntPtr id_setRecurringFinalDate_Ljava_lang_String_;
+		static IntPtr id_setRecurringFinalDateFormat_Ljava_lang_String_;
+		static IntPtr id_setRecurringRegularEndDate_Ljava_lang_String_;
+		static IntPtr id_setRecurringRegularEndDateFormat_Ljava_lang_String_;
+		static IntPtr id_setRecurringRegularFrequency_Lcom_zaltavex_Frequency_;
+		static IntPtr id_setRecurringRegularFrequencyRounding_Lcom_zaltavex_FrequencyRounding_;
+		static IntPtr id_setRecurringRegularMaximumPayments_I;
+		static IntPtr id_setRecurringRegularStartDate_Ljava_lang_String_;
+		static IntPtr id_setRecurringRegularStartDateFormat_Ljava_lang_String_;
+		static IntPtr id_setRequestType_Lcom_zaltavex_RequestType_;
+		static IntPtr id_setSoftwareName_Ljava_lang_String_;
+		static IntPtr id_setSoftwareVersion_Ljava_lang_String_;
+		static IntPtr id_setStartDate_Ljava_lang_String_;
+		static IntPtr id_setStartDateFormat_Ljava_lang_String_;
+		static IntPtr id_setSubType_Ljava_lang_String_;
+		static IntPtr id_setTerminalID_Ljava_lang_String_;
+		static IntPtr id_setThreeDSecureCardHolderEnrolled_Lcom_zaltavex_ThreeDSecureCardHolderEnrolled_;
+		static IntPtr id_setThreeDSecureECI_Ljava_lang_String_;
+		static IntPtr id_setThreeDSecureIAV_Ljava_lang_String_;
+		static IntPtr id_setThreeDSecureIAVAlgorithm_Ljava_lang_String_;
+		static IntPtr id_setThreeDSecureIAVFormat_Lcom_zaltavex_IAVFormat_;
+		static IntPtr id_setThreeDSecureTransactionStatus_Lcom_zaltavex_ThreeDSecureTransactionStatus_;
+		static IntPtr id_setThreeDSecureXID_Ljava_lang_String_;
+		static IntPtr id_setThreeDSecureXIDFormat_Lcom_zaltavex_XIDFormat_;
+		static IntPtr id_setTrack1_Ljava_lang_String_;
+		static IntPtr id_setTrack2_Ljava_lang_String_;
+		static IntPtr id_setTrack3_Ljava_lang_String_;
+		static IntPtr id_setTransactionKey_Ljava_lang_String_;
+		static IntPtr id_setUserReference_Ljava_lang_String_;
+		static IntPtr id_setVoiceReferralResult_Lcom_zaltavex_VoiceReferralResult_;
+		static IntPtr id_setVoidReason_Lcom_zaltavex_VoidReason_;
+		static IntPtr id_setZipCode_Ljava_lang_String_;
+		static IntPtr id_validate;
+
+		// Connector delegates, created once and kept for as long as Java may call through them.
+#pragma warning disable 0169
+		static Delegate cb_addCardHolderEmailAddress_Lcom_zaltavex_EmailAddress_;
+		static Delegate cb_addCardHolderPhoneNumber_Lcom_zaltavex_PhoneNumber_;
+		static Delegate cb_addDeliveryEmailAddress_Lcom_zaltavex_EmailAddress_;
+		static Delegate cb_addDeliveryPhoneNumber_Lcom_zaltavex_PhoneNumber_;
+		static Delegate cb_addExtendedProperty_Lcom_zaltavex_ExtendedProperty_;
+		static Delegate cb_addICCTag_Lcom_zaltavex_ICCTag_;
+		static Delegate cb_addInvoiceEmailAddress_Lcom_zaltavex_EmailAddress_;
+		static Delegate cb_addInvoicePhoneNumber_Lcom_zaltavex_PhoneNumber_;
+		static Delegate cb_addProduct_Lcom_zaltavex_Product_;
+		static Delegate cb_generateRequestXml_Lcom_zaltavex_internal_XMLWriter_;
+		static Delegate cb_getAmount;
+		static Delegate cb_getAmountOther;
+		static Delegate cb_getAmountOtherTransactionFee;
+		static Delegate cb_getAmountTip;
+		static Delegate cb_getAmountType;
+		static Delegate cb_getAmountUnit;
+		static Delegate cb_getAuthCode;
+		static Delegate cb_getAutoConfirm;
+		static Delegate cb_getBatchReference;
+		static Delegate cb_getCSC;
+		static Delegate cb_getExtendedProperties;
+		static Delegate cb_getICCFallback;
+		static Delegate cb_getICCManagementFunction;
+		static Delegate cb_getICCTags;
+		static Delegate cb_getICCType;
+		static Delegate cb_getInvoiceAddress;
+		static Delegate cb_getInvoiceEmailAddresses;
+		static Delegate cb_getInvoiceName;
+		static Delegate cb_getInvoicePhoneNumbers;
+		static Delegate cb_getIssueNumber;
+		static Delegate cb_getMachineReference;
+		static Delegate cb_getManualType;
+		static Delegate cb_getOfflineDateTime;
+		static Delegate cb_getOfflineDateTimeFormat;
+		static Delegate cb_getOriginatingIPAddress;
+		static Delegate cb_getPAN;
+		static Delegate cb_getPointOfInteraction;
+		static Delegate cb_getProducts;
+		static Delegate cb_getRecurringActionDate;
+		static Delegate cb_getRecurringActionDateFormat;
+		static Delegate cb_getRecurringFinalAmount;
+		static Delegate cb_getRecurringFinalAmountUnit;
+		static Delegate cb_getRecurringFinalDate;
+		static Delegate cb_getRecurringFinalDateFormat;
+		static Delegate cb_getRecurringRegularEndDate;
+		static Delegate cb_getSoftwareVersion;
+		static Delegate cb_getStartDate;
+		static Delegate cb_getStartDateFormat;
+		static Delegate cb_getSubType;
+		static Delegate cb_getTerminalID;
+		static Delegate cb_getThreeDSecureCardHolderEnrolled;
+		static Delegate cb_getThreeDSecureECI;
+		static Delegate cb_getThreeDSecureIAV;
+		static Delegate cb_getThreeDSecureIAVAlgorithm;
+		static Delegate cb_getThreeDSecureIAVFormat;
+		static Delegate cb_getThreeDSecureTransactionStatus;
+		static Delegate cb_getThreeDSecureXID;
+		static Delegate cb_getThreeDSecureXIDFormat;
+		static Delegate cb_getTrack1;
+		static Delegate cb_getTrack2;
+		static Delegate cb_getTrack3;
+		static Delegate cb_getTransactionKey;
+		static Delegate cb_getUserReference;
+		static Delegate cb_getVoiceReferralResult;
+		static Delegate cb_getVoidReason;
+		static Delegate cb_getZipCode;
+		static Delegate cb_setAmount_Ljava_lang_String_;
+		static Delegate cb_setAmountOther_Ljava_lang_String_;
+		static Delegate cb_setamountOtherTransactionFee_Ljava_lang_String_;
+		static Delegate cb_setAmountTip_Ljava_lang_String_;
+		static Delegate cb_setAmountType_Lcom_zaltavex_AmountType_;
+		static Delegate cb_setAmountUnit_Lcom_zaltavex_AmountUnit_;
+		static Delegate cb_setAuthCode_Ljava_lang_String_;
+		static Delegate cb_setAutoConfirm_Z;
+		static Delegate cb_setBatchReference_Ljava_lang_String_;
+		static Delegate cb_setConfirmAllowMultiple_Z;
+		static Delegate cb_setCSC_Ljava_lang_String_;
+		static Delegate cb_setExtendedProperties_Ljava_util_List_;
+		static Delegate cb_setICCFallback_Z;
+		static Delegate cb_setICCManagementFunction_Ljava_lang_String_;
+		static Delegate cb_setICCTags_Ljava_util_List_;
+		static Delegate cb_setICCType_Ljava_lang_String_;
+		static Delegate cb_setInvoiceAddress_Lcom_zaltavex_Address_;
+		static Delegate cb_setInvoiceEmailAddresses_Ljava_util_List_;
+		static Delegate cb_setInvoiceName_Lcom_zaltavex_Name_;
+		static Delegate cb_setInvoicePhoneNumbers_Ljava_util_List_;
+		static Delegate cb_setIssueNumber_Ljava_lang_String_;
+		static Delegate cb_setMachineReference_Ljava_lang_String_;
+		static Delegate cb_setManualType_Ljava_lang_String_;
+		static Delegate cb_setOfflineDateTime_Ljava_lang_String_;
+		static Delegate cb_setOfflineDateTimeFormat_Ljava_lang_String_;
+		static Delegate cb_setOriginatingIPAddress_Ljava_lang_String_;
+		static Delegate cb_setPAN_Ljava_lang_String_;
+		static Delegate cb_setPointOfInteraction_Lcom_zaltavex_PointOfInteraction_;
+		static Delegate cb_setProducts_Ljava_util_List_;
+		static Delegate cb_setRecurringActionDate_Ljava_lang_String_;
+		static Delegate cb_setRecurringActionDateFormat_Ljava_lang_String_;
+		static Delegate cb_setRecurringFinalAmount_Ljava_lang_String_;
+		static Delegate cb_setRecurringFinalAmountUnit_Lcom_zaltavex_AmountUnit_;
+		static Delegate cb_setRecurringFinalDate_Ljava_lang_String_;
+		static Delegate cb_setRecurringFinalDateFormat_Ljava_lang_String_;
+		static Delegate cb_setRecurringRegularEndDate_Ljava_lang_String_;
+		static Delegate cb_setSoftwareName_Ljava_lang_String_;
+		static Delegate cb_setSoftwareVersion_Ljava_lang_String_;
+		static Delegate cb_setStartDate_Ljava_lang_String_;
+		static Delegate cb_setStartDateFormat_Ljava_lang_String_;
+		static Delegate cb_setSubType_Ljava_lang_String_;
+		static Delegate cb_setTerminalID_Ljava_lang_String_;
+		static Delegate cb_setThreeDSecureCardHolderEnrolled_Lcom_zaltavex_ThreeDSecureCardHolderEnrolled_;
+		static Delegate cb_setThreeDSecureECI_Ljava_lang_String_;
+		static Delegate cb_setThreeDSecureIAVAlgorithm_Ljava_lang_String_;
+		static Delegate cb_setThreeDSecureIAVFormat_Lcom_zaltavex_IAVFormat_;
+		static Delegate cb_setThreeDSecureTransactionStatus_Lcom_zaltavex_ThreeDSecureTransactionStatus_;
+		static Delegate cb_setThreeDSecureXID_Ljava_lang_String_;
+		static Delegate cb_setThreeDSecureXIDFormat_Lcom_zaltavex_XIDFormat_;
+		static Delegate cb_setTrack1_Ljava_lang_String_;
+		static Delegate cb_setTrack2_Ljava_lang_String_;
+		static Delegate cb_setTrack3_Ljava_lang_String_;
+		static Delegate cb_setTransactionKey_Ljava_lang_String_;
+		static Delegate cb_setUserReference_Ljava_lang_String_;
+		static Delegate cb_setVoiceReferralResult_Lcom_zaltavex_VoiceReferralResult_;
+		static Delegate cb_setVoidReason_Lcom_zaltavex_VoidReason_;
+		static Delegate cb_setZipCode_Ljava_lang_String_;
+		static Delegate cb_validate;
+#pragma warning restore 0169
+
+		// Members that the other files leave out: the connectors of Amount and
+		// RecurringRegularEndDate, the CSC and RecurringFinalDateFormat properties, and the
+		// setter callback of RecurringFinalDateFormat.
+#pragma warning disable 0169
+		static Delegate GetGetAmountHandler ()
 		{
-			if (cb_getAmountOtherTransactionFee == null)
-				cb_getAmountOtherTransactionFee = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAmountOtherTransactionFee);
-			return cb_getAmountOtherTransactionFee;
+			if (cb_getAmount == null)
+				cb_getAmount = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAmount);
+			return cb_getAmount;
 		}
 
-		static IntPtr n_GetAmountOtherTransactionFee (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.AmountOtherTransactionFee);
-		}
-		/// <summary>
-		/// Only a getter is bound, so this value is read-only from managed code. No setter handler
-		/// exists for it.
-		/// </summary>
-		public virtual unsafe string AmountOtherTransactionFee {
-			 [Android.Runtime.Register ("getAmountOtherTransactionFee", "()Ljava/lang/String;", "GetGetAmountOtherTransactionFeeHandler")]
-			get {
-				// As with the other getters, the ID is cached only for the exact-type path.
-				if (id_getAmountOtherTransactionFee == IntPtr.Zero)
-					id_getAmountOtherTransactionFee = JNIEnv.GetMethodID (class_ref, "getAmountOtherTransactionFee", "()Ljava/lang/String;");
-				if (GetType () == ThresholdType)
-					return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getAmountOtherTransactionFee), JniHandleOwnership.TransferLocalRef);
-				else
-					return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAmountOtherTransactionFee", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
-			}
-
-		}
-
-		private static Delegate GetGetAmountTipHandler ()
-		{
-			if (cb_getAmountTip == null)
-				cb_getAmountTip = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAmountTip);
-			return cb_getAmountTip;
-		}
-
-		static IntPtr n_GetAmountTip (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.AmountTip);
-		}
-
-		private static Delegate GetSetAmountTip_Ljava_lang_String_Handler ()
-		{
-			if (cb_setAmountTip_Ljava_lang_String_ == null)
-				cb_setAmountTip_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAmountTip_Ljava_lang_String_);
-			return cb_setAmountTip_Ljava_lang_String_;
-		}
-
-		static void n_SetAmountTip_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_amountTip)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string amountTip = JNIEnv.GetString (native_amountTip, JniHandleOwnership.DoNotTransfer);
-			__this.AmountTip = amountTip;
-		}
-		public virtual unsafe string AmountTip {
-			 [Android.Runtime.Register ("getAmountTip", "()Ljava/lang/String;", "GetGetAmountTipHandler")]
-			get {
-				if (id_getAmountTip == IntPtr.Zero)
-					id_getAmountTip = JNIEnv.GetMethodID (class_ref, "getAmountTip", "()Ljava/lang/String;");
-				if (GetType () == ThresholdType)
-					return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getAmountTip), JniHandleOwnership.TransferLocalRef);
-				else
-					return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAmountTip", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
-			}
-
-			 [Android.Runtime.Register ("setAmountTip", "(Ljava/lang/String;)V", "GetSetAmountTip_Ljava_lang_String_Handler")]
-			set {
-				if (id_setAmountTip_Ljava_lang_String_ == IntPtr.Zero)
-					id_setAmountTip_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAmountTip", "(Ljava/lang/String;)V");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setAmountTip_Ljava_lang_String_, new JValue (native_value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAmountTip", "(Ljava/lang/String;)V"), new JValue (native_value));
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
-		}
-
-		private static Delegate GetGetAmountTypeHandler ()
-		{
-			if (cb_getAmountType == null)
-				cb_getAmountType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAmountType);
-			return cb_getAmountType;
-		}
-
-		static IntPtr n_GetAmountType (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// An object return needs a fresh local reference for Java. ToLocalJniHandle creates
-			// one from the managed wrapper's handle, so the wrapper itself keeps its own
-			// reference.
-			return JNIEnv.ToLocalJniHandle (__this.AmountType);
-		}
-
-		private static Delegate GetSetAmountType_Lcom_zaltavex_AmountType_Handler ()
-		{
-			if (cb_setAmountType_Lcom_zaltavex_AmountType_ == null)
-				cb_setAmountType_Lcom_zaltavex_AmountType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAmountType_Lcom_zaltavex_AmountType_);
-			return cb_setAmountType_Lcom_zaltavex_AmountType_;
-		}
-
-		static void n_SetAmountType_Lcom_zaltavex_AmountType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_amountType)
+		static IntPtr n_GetAmount (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The argument is an object reference rather than a string, so it is mapped to its
-			// managed wrapper with GetObject. DoNotTransfer leaves the caller's local reference
-			// untouched.
-			global::Com.Zaltavex.AmountType amountType = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.AmountType> (native_amountType, JniHandleOwnership.DoNotTransfer);
-			__this.AmountType = amountType;
-		}
-		public virtual unsafe global::Com.Zaltavex.AmountType AmountType {
-			 [Android.Runtime.Register ("getAmountType", "()Lcom/zaltavex/AmountType;", "GetGetAmountTypeHandler")]
-			get {
-				if (id_getAmountType == IntPtr.Zero)
-					id_getAmountType = JNIEnv.GetMethodID (class_ref, "getAmountType", "()Lcom/zaltavex/AmountType;");
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Zaltavex.AmountType> (JNIEnv.CallObjectMethod(Handle, id_getAmountType), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Zaltavex.AmountType> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAmountType", "()Lcom/zaltavex/AmountType;")), JniHandleOwnership.TransferLocalRef);
-			}
-
-			 [Android.Runtime.Register ("setAmountType", "(Lcom/zaltavex/AmountType;)V", "GetSetAmountType_Lcom_zaltavex_AmountType_Handler")]
-			set {
-				if (id_setAmountType_Lcom_zaltavex_AmountType_ == IntPtr.Zero)
-					id_setAmountType_Lcom_zaltavex_AmountType_ = JNIEnv.GetMethodID (class_ref, "setAmountType", "(Lcom/zaltavex/AmountType;)V");
-				// The value is passed as an existing Java object handle through JValue. No new
-				// local reference is created, so unlike the string setters there is nothing to
-				// free afterwards.
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setAmountType_Lcom_zaltavex_AmountType_, new JValue (value));
-				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAmountType", "(Lcom/zaltavex/AmountType;)V"), new JValue (value));
-			}
+			return JNIEnv.NewString (__this.Amount);
 		}
 
-		private static Delegate GetGetAmountUnitHandler ()
+		static Delegate GetSetAmount_Ljava_lang_String_Handler ()
 		{
-			if (cb_getAmountUnit == null)
-				cb_getAmountUnit = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAmountUnit);
-			return cb_getAmountUnit;
+			if (cb_setAmount_Ljava_lang_String_ == null)
+				cb_setAmount_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAmount_Ljava_lang_String_);
+			return cb_setAmount_Ljava_lang_String_;
 		}
 
-		static IntPtr n_GetAmountUnit (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.AmountUnit);
-		}
-
-		private static Delegate GetSetAmountUnit_Lcom_zaltavex_AmountUnit_Handler ()
-		{
-			if (cb_setAmountUnit_Lcom_zaltavex_AmountUnit_ == null)
-				cb_setAmountUnit_Lcom_zaltavex_AmountUnit_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAmountUnit_Lcom_zaltavex_AmountUnit_);
-			return cb_setAmountUnit_Lcom_zaltavex_AmountUnit_;
-		}
-
-		static void n_SetAmountUnit_Lcom_zaltavex_AmountUnit_ (IntPtr jnienv, IntPtr native__this, IntPtr native_amountUnit)
+		static void n_SetAmount_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_amount)
 		{
 			global::Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Zaltavex.AmountUnit amountUnit = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.AmountUnit> (native_amountUnit, JniHandleOwnership.DoNotTransfer);
-			__this.AmountUnit = amountUnit;
-		}
-		public virtual unsafe global::Com.Zaltavex.AmountUnit AmountUnit {
-			 [Android.Runtime.Register ("getAmountUnit", "()Lcom/zaltavex/AmountUnit;", "GetGetAmountUnitHandler")]
-			get {
-				if (id_getAmountUnit == IntPtr.Zero)
-					id_getAmountUnit = JNIEnv.GetMethodID (class_ref, "getAmountUnit", "()Lcom/zaltavex/AmountUnit;");
-				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Zaltavex.AmountUnit> (JNIEnv.CallObjectMethod(Handle, id_getAmountUnit), JniHandleOwnership.TransferLocalRef);
-				else
-					return global::Java.Lang.Object.GetObject<global::Com.Zaltavex.AmountUnit> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAmountUnit", "()Lcom/zaltavex/AmountUnit;")), JniHandleOwnership.TransferLocalRef);
-			}
-
-			 [Android.Runtime.Register ("setAmountUnit", "(Lcom/zaltavex/AmountUnit;)V", "GetSetAmountUnit_Lcom_zaltavex_AmountUnit_Handler")]
-			set {
-				if (id_setAmountUnit_Lcom_zaltavex_AmountUnit_ == IntPtr.Zero)
-					id_setAmountUnit_Lcom_zaltavex_AmountUnit_ = JNIEnv.GetMethodID (class_ref, "setAmountUnit", "(Lcom/zaltavex/AmountUnit;)V");
-				// Same as the AmountType setter: the wrapper's own handle is passed, so no
-				// try/finally is needed.
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setAmountUnit_Lcom_zaltavex_AmountUnit_, new JValue (value));
-				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAmountUnit", "(Lcom/zaltavex/AmountUnit;)V"), new JValue (value));
-			}
+			string amount = JNIEnv.GetString (native_amount, JniHandleOwnership.DoNotTransfer);
+			__this.Amount = amount;
 		}
 
-		private static Delegate GetGetAuthCodeHandler ()
+		static Delegate GetGetRecurringRegularEndDateHandler ()
 		{
-			if (cb_getAuthCode == null)
-				cb_getAuthCode = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthCode);
-			return cb_getAuthCode;
+			if (cb_getRecurringRegularEndDate == null)
+				cb_getRecurringRegularEndDate = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetRecurringRegularEndDate);
+			return cb_getRecurringRegularEndDate;
 		}
 
-		static IntPtr n_GetAuthCode (IntPtr jnienv, IntPtr native__this)
+		static IntPtr n_GetRecurringRegularEndDate (IntPtr jnienv, IntPtr native__this)
 		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.AuthCode);
+			global::Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.RecurringRegularEndDate);
 		}
 
-		private static Delegate GetSetAuthCode_Ljava_lang_String_Handler ()
+		static Delegate GetSetRecurringRegularEndDate_Ljava_lang_String_Handler ()
 		{
-			if (cb_setAuthCode_Ljava_lang_String_ == null)
-				cb_setAuthCode_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetAuthCode_Ljava_lang_String_);
-			return cb_setAuthCode_Ljava_lang_String_;
+			if (cb_setRecurringRegularEndDate_Ljava_lang_String_ == null)
+				cb_setRecurringRegularEndDate_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetRecurringRegularEndDate_Ljava_lang_String_);
+			return cb_setRecurringRegularEndDate_Ljava_lang_String_;
 		}
 
-		static void n_SetAuthCode_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_authCode)
+		static void n_SetRecurringRegularEndDate_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_recurringRegularEndDate)
 		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string authCode = JNIEnv.GetString (native_authCode, JniHandleOwnership.DoNotTransfer);
-			__this.AuthCode = authCode;
-		}
-		public virtual unsafe string AuthCode {
-			 [Android.Runtime.Register ("getAuthCode", "()Ljava/lang/String;", "GetGetAuthCodeHandler")]
-			get {
-				if (id_getAuthCode == IntPtr.Zero)
-					id_getAuthCode = JNIEnv.GetMethodID (class_ref, "getAuthCode", "()Ljava/lang/String;");
-				if (GetType () == ThresholdType)
-					return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getAuthCode), JniHandleOwnership.TransferLocalRef);
-				else
-					return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAuthCode", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
-			}
-
-			 [Android.Runtime.Register ("setAuthCode", "(Ljava/lang/String;)V", "GetSetAuthCode_Ljava_lang_String_Handler")]
-			set {
-				if (id_setAuthCode_Ljava_lang_String_ == IntPtr.Zero)
-					id_setAuthCode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAuthCode", "(Ljava/lang/String;)V");
-				IntPtr native_value = JNIEnv.NewString (value);
-				try {
-					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setAuthCode_Ljava_lang_String_, new JValue (native_value));
-					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthCode", "(Ljava/lang/String;)V"), new JValue (native_value));
-				} finally {
-					JNIEnv.DeleteLocalRef (native_value);
-				}
-			}
+			global::Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string recurringRegularEndDate = JNIEnv.GetString (native_recurringRegularEndDate, JniHandleOwnership.DoNotTransfer);
+			__this.RecurringRegularEndDate = recurringRegularEndDate;
 		}
 
-		private static Delegate GetGetAutoConfirmHandler ()
+		static void n_SetRecurringFinalDateFormat_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_recurringFinalDateFormat)
 		{
-			if (cb_getAutoConfirm == null)
-				cb_getAutoConfirm = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetAutoConfirm);
-			return cb_getAutoConfirm;
+			global::Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<global::Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string recurringFinalDateFormat = JNIEnv.GetString (native_recurringFinalDateFormat, JniHandleOwnership.DoNotTransfer);
+			__this.RecurringFinalDateFormat = recurringFinalDateFormat;
 		}
+#pragma warning restore 0169
 
-		static bool n_GetAutoConfirm (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// Primitive returns carry no reference ownership, unlike the string and object
-			// callbacks.
-			return __this.AutoConfirm;
-		}
-
-		private static Delegate GetSetAutoConfirm_ZHandler ()
-		{
-			if (cb_setAutoConfirm_Z == null)
-				cb_setAutoConfirm_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetAutoConfirm_Z);
-			return cb_setAutoConfirm_Z;
-		}
-
-		static void n_SetAutoConfirm_Z (IntPtr jnienv, IntPtr native__this, bool autoConfirm)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The jboolean argument is already marshalled to bool, so it is assigned without
-			// conversion.
-			__this.AutoConfirm = autoConfirm;
-		}
 		/// <summary>
-		/// This property needs no local-reference bookkeeping in either direction, since both
-		/// accessors pass a primitive.
+		/// The card security code, passed to Java as text.
 		/// </summary>
-		public virtual unsafe bool AutoConfirm {
-			 [Android.Runtime.Register ("getAutoConfirm", "()Z", "GetGetAutoConfirmHandler")]
+		public virtual unsafe string CSC {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']/method[@name='getCSC' and count(parameter)=0]"
+			[Register ("getCSC", "()Ljava/lang/String;", "GetGetCSCHandler")]
 			get {
-				if (id_getAutoConfirm == IntPtr.Zero)
-					id_getAutoConfirm = JNIEnv.GetMethodID (class_ref, "getAutoConfirm", "()Z");
+				if (id_getCSC == IntPtr.Zero)
+					id_getCSC = JNIEnv.GetMethodID (class_ref, "getCSC", "()Ljava/lang/String;");
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (Handle, id_getAutoConfirm);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCSC), JniHandleOwnership.TransferLocalRef);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAutoConfirm", "()Z"));
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCSC", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
-
-			 [Android.Runtime.Register ("setAutoConfirm", "(Z)V", "GetSetAutoConfirm_ZHandler")]
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']/method[@name='setCSC' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setCSC", "(Ljava/lang/String;)V", "GetSetCSC_Ljava_lang_String_Handler")]
 			set {
-				if (id_setAutoConfirm_Z == IntPtr.Zero)
-					id_setAutoConfirm_Z = JNIEnv.GetMethodID (class_ref, "setAutoConfirm", "(Z)V");
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setAutoConfirm_Z, new JValue (value));
-				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoConfirm", "(Z)V"), new JValue (value));
-			}
-		}
-
-		private static Delegate GetGetBatchReferenceHandler ()
-		{
-			if (cb_getBatchReference == null)
-				cb_getBatchReference = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetBatchReference);
-			return cb_getBatchReference;
-		}
-
-		static IntPtr n_GetBatchReference (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// As with the other string callbacks, the new Java string is returned to the Java
-			// caller, which then owns it.
-			return JNIEnv.NewString (__this.BatchReference);
-		}
-
-		private static Delegate GetSetBatchReference_Ljava_lang_String_Handler ()
-		{
-			if (cb_setBatchReference_Ljava_lang_String_ == null)
-				cb_setBatchReference_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBatchReference_Ljava_lang_String_);
-			return cb_setBatchReference_Ljava_lang_String_;
-		}
-
-		static void n_SetBatchReference_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_batchReference)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string batchReference = JNIEnv.GetString (native_batchReference, JniHandleOwnership.DoNotTransfer);
-			__this.BatchReference = batchReference;
-		}
-		public virtual unsafe string BatchReference {
-			 [Android.Runtime.Register ("getBatchReference", "()Ljava/lang/String;", "GetGetBatchReferenceHandler")]
-			get {
-				if (id_getBatchReference == IntPtr.Zero)
-					id_getBatchReference = JNIEnv.GetMethodID (class_ref, "getBatchReference", "()Ljava/lang/String;");
-				if (GetType () == ThresholdType)
-					return JNIEnv.GetString(JNIEnv.CallObjectMethod(Handle, id_getBatchReference), JniHandleOwnership.TransferLocalRef);
-				else
-					return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBatchReference", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
-			}
-
-			 [Android.Runtime.Register ("setBatchReference", "(Ljava/lang/String;)V", "GetSetBatchReference_Ljava_lang_String_Handler")]
-			set {
-				if (id_setBatchReference_Ljava_lang_String_ == IntPtr.Zero)
-					id_setBatchReference_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBatchReference", "(Ljava/lang/String;)V");
-				// The string is created before the try so the finally block frees exactly the
-				// reference that was made.
+				if (id_setCSC_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCSC_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCSC", "(Ljava/lang/String;)V");
+				// The local string reference is released in finally, even when the Java setter throws.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setBatchReference_Ljava_lang_String_, new JValue (native_value));
+						JNIEnv.CallVoidMethod (Handle, id_setCSC_Ljava_lang_String_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBatchReference", "(Ljava/lang/String;)V"), new JValue (native_value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCSC", "(Ljava/lang/String;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -477,38 +453,37 @@ namespace Com.Zaltavex {
 		}
 
 		/// <summary>
-		/// This is the connector for the Java getCSC override path. The delegate lives in a static
-		/// field for the same reason as the other handlers.
+		/// The layout of RecurringFinalDate, passed to Java as text.
 		/// </summary>
-		private static Delegate GetGetCSCHandler ()
-		{
-			if (cb_getCSC == null)
-				cb_getCSC = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCSC);
-			return cb_getCSC;
-		}
-
-		static IntPtr n_GetCSC (IntPtr jnienv, IntPtr native__this)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The value is passed back as a new Java string local reference that the Java caller
-			// owns.
-			return JNIEnv.NewString (__this.CSC);
-		}
-
-		private static Delegate GetSetCSC_Ljava_lang_String_Handler ()
-		{
-			if (cb_setCSC_Ljava_lang_String_ == null)
-				cb_setCSC_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetCSC_Ljava_lang_String_);
-			return cb_setCSC_Ljava_lang_String_;
-		}
-
-		static void n_SetCSC_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_csc)
-		{
-			Com.Zaltavex.Request __this = global::Java.Lang.Object.GetObject<Com.Zaltavex.Request> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The card security code string is read from a reference owned by the Java frame and
-			// is not deleted here.
-			string csc = JNIEnv.GetString (native_csc, JniHandleOwnership.DoNotTransfer);
-			__this.CSC = csc;
+		public virtual unsafe string RecurringFinalDateFormat {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']/method[@name='getRecurringFinalDateFormat' and count(parameter)=0]"
+			[Register ("getRecurringFinalDateFormat", "()Ljava/lang/String;", "GetGetRecurringFinalDateFormatHandler")]
+			get {
+				if (id_getRecurringFinalDateFormat == IntPtr.Zero)
+					id_getRecurringFinalDateFormat = JNIEnv.GetMethodID (class_ref, "getRecurringFinalDateFormat", "()Ljava/lang/String;");
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getRecurringFinalDateFormat), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRecurringFinalDateFormat", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.zaltavex']/class[@name='Request']/method[@name='setRecurringFinalDateFormat' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setRecurringFinalDateFormat", "(Ljava/lang/String;)V", "GetSetRecurringFinalDateFormat_Ljava_lang_String_Handler")]
+			set {
+				if (id_setRecurringFinalDateFormat_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRecurringFinalDateFormat_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRecurringFinalDateFormat", "(Ljava/lang/String;)V");
+				// The local string reference is released in finally, even when the Java setter throws.
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRecurringFinalDateFormat_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRecurringFinalDateFormat", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 	}
 }
